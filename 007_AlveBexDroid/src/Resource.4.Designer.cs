@@ -1,0 +1,28 @@
+#pragma warning disable 1591
+
+namespace AlveBex.Droid {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
+    public partial class Resource {
+        public partial class Styleable {
+            
+            private Styleable() {
+            }
+        }
+        
+        public partial class Xml {
+            // aapt resource value: 0x7f0f0000
+            public const int image_share_filepaths = 2131951616;
+            
+            // aapt resource value: 0x7f0f0001
+            public const int xamarin_essentials_fileprovider_file_paths = 2131951617;
+            
+            static Xml() {
+                Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Xml() {
+            }
+        }
+    }
+}
+#pragma warning restore 1591
