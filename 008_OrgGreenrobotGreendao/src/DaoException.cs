@@ -125,7 +125,7 @@ namespace Org.Greenrobot.Greendao
 				__args [0] = new JniArgumentValue (native_error);
 				// A null cause is passed as a null Java reference rather than failing in managed
 				// code.
-				__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [1] = new JniArgumentValue (cause == null ? IntPtr.Zero : cause.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
@@ -143,7 +143,7 @@ namespace Org.Greenrobot.Greendao
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (th == null ? IntPtr.Zero : ((global::Java.Lang.Object) th).Handle);
+				__args [0] = new JniArgumentValue (th == null ? IntPtr.Zero : th.Handle);
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/Throwable;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);
@@ -159,7 +159,7 @@ namespace Org.Greenrobot.Greendao
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null cause goes across as a Java null; what the Java side does with it is up
 				// to safeInitCause.
-				__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : ((global::Java.Lang.Object) cause).Handle);
+				__args [0] = new JniArgumentValue (cause == null ? IntPtr.Zero : cause.Handle);
 				// Called virtually, so a Java or managed override of safeInitCause takes part in
 				// dispatch.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("safeInitCause.(Ljava/lang/Throwable;)V", this, __args);

@@ -760,7 +760,7 @@ namespace Galvorio.Agconnect.Crash.Internal.Bean {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					// The parameter is a Java.Lang.Throwable, so a .NET exception cannot be passed
 					// directly. A null is sent as a Java null.
-					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+					__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : p0.Handle);
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::Galvorio.Agconnect.Crash.Internal.Bean.Event.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {

@@ -446,7 +446,7 @@ namespace Galvorio.Torrelio.Analytics.Framework.Config
 			JValue* __args = stackalloc JValue [1];
 			// A null Throwable is passed to Java as a null reference, and Java decides how to
 			// treat it.
-			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			JNIEnv.CallVoidMethod  (Handle, id_handlerThrowable_Ljava_lang_Throwable_, __args);
 		}
 	

@@ -50,7 +50,7 @@ new static IntPtr class_ref {
 		/// signature.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public SqlUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe SqlUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the Java object already exists and this peer is being
 			// attached to it. Creating another instance here would leave two Java objects for one

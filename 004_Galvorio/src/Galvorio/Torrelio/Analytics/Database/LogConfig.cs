@@ -50,7 +50,7 @@ namespace Galvorio.Torrelio.Analytics.Database
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-        protected override Type ThresholdType
+        protected override global::System.Type ThresholdType
         {
             get { return _members.ManagedPeerType; }
         }

@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Galvorio.Agconnect.Crash.Internal.Bean {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.agconnect.crash.internal.bean']/class[@name='StackInfo']"
+	[global::Android.Runtime.Register ("com/galvorio/agconnect/crash/internal/bean/StackInfo", DoNotGenerateAcw=true)]
+	public partial class StackInfo : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/agconnect/crash/internal/bean/StackInfo", typeof (StackInfo));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected StackInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

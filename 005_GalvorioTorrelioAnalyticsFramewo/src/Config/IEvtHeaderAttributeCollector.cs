@@ -1,0 +1,65 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Galvorio.Torrelio.Analytics.Framework.Config {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.galvorio.torrelio.analytics.framework.config']/interface[@name='EvtHeaderAttributeCollector']"
+	[Register ("com/galvorio/torrelio/analytics/framework/config/EvtHeaderAttributeCollector", "", "Galvorio.Torrelio.Analytics.Framework.Config.IEvtHeaderAttributeCollectorInvoker")]
+	public partial interface IEvtHeaderAttributeCollector : IJavaObject {
+
+	}
+
+	[global::Android.Runtime.Register ("com/galvorio/torrelio/analytics/framework/config/EvtHeaderAttributeCollector", DoNotGenerateAcw=true)]
+	internal partial class IEvtHeaderAttributeCollectorInvoker : global::Java.Lang.Object, IEvtHeaderAttributeCollector {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/torrelio/analytics/framework/config/EvtHeaderAttributeCollector", typeof (IEvtHeaderAttributeCollectorInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static IEvtHeaderAttributeCollector GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IEvtHeaderAttributeCollector> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+							JNIEnv.GetClassNameFromInstance (handle), "com.galvorio.torrelio.analytics.framework.config.EvtHeaderAttributeCollector"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IEvtHeaderAttributeCollectorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+	}
+}
