@@ -1,7 +1,6 @@
 using Plugin.SecureStorage;
 using AlveBex.model;
 using AlveBex.utils;
-using AlveBex.view.custom;
 using AlveBex.view.page;
 using System;
 using Xamarin.Essentials;

@@ -6,7 +6,6 @@ using System.Net.Http.Headers;
 using Xamarin.Forms;
 using AlveBex.utils;
 using System.Linq;
-using AlveBex.objects;
 using AlveBex.res.localization;
 
 namespace AlveBex.model

@@ -60,7 +60,7 @@ namespace AlveBex.utils
 
         public static string GetAppEndpoint()
         {
-            return Instance.GetAppEndpoint();
+            return Environment.GetEnvironmentVariable("ALVEBEX_ENDPOINT") ?? Instance.GetAppEndpoint();
         }
 
         public static string FixUrl(string url)
@@ -111,7 +111,7 @@ namespace AlveBex.utils
 
             public string GetImageUrl()
             {
-                return GConfig.Instance.GetAppEndpoint().Replace("/api/customer", "/image/");
+                return GConfig.GetAppEndpoint().Replace("/api/customer", "/image/");
             }
         }
 

@@ -10,7 +10,8 @@ using AlveBex.utils;
 using AlveBex.view.page;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
+using Xamarin.Forms.PlatformConfiguration;
+using static Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page;
 
 namespace AlveBex.view.common
 {

@@ -46,7 +46,7 @@ namespace AlveBex.view.common
 		public string RightIcon
         {
             set { IC2.Source = value; }
-            get { return IC2.Source; }
+            get { return (IC2.Source as FileImageSource)?.File; }
         }
 
         /// <summary>

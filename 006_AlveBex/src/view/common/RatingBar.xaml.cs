@@ -24,7 +24,7 @@ namespace AlveBex.view.common
         /// <summary>
         /// Holds the five star images and is filled in the constructor.
         /// </summary>
-        private SvgCachedImage[] images;
+        private FFImageLoading.Svg.Forms.SvgCachedImage[] images;
 
         public static void RateCountPropertyChanged(BindableObject bindable, object oldValue, object newValue)
         {
@@ -111,7 +111,7 @@ namespace AlveBex.view.common
 
             // Array order matches grid columns, so an index is both the star's position and its
             // score minus one.
-            images = new SvgCachedImage[] {
+            images = new FFImageLoading.Svg.Forms.SvgCachedImage[] {
                 I_0,
                 I_1,
                 I_2,

@@ -34,7 +34,7 @@ namespace AlveBex.view.common
         /// <summary>
         /// Lets GFun set the face.
         /// </summary>
-        string GFun.ITextView.FontFamily { set { FontFamily = value; } }
+        string GFun.ITextView.FontFamily { get => FontFamily; set { FontFamily = value; } }
  
     }
 }

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace AlveBex.view.page
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BookingDetailsPage : AlveBex.view.common.APage
     {
         private DataTemplate CreateCarImageTemplate()

@@ -3,6 +3,9 @@ using AlveBex.view.common;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
+// What XamlG would write for CarDetailsPage.xaml, which skips XamlG (see InitializeComponent below).
+[assembly: XamlResourceId("AlveBex.src.view.page.CarDetailsPage.xaml", "src/view/page/CarDetailsPage.xaml", typeof(AlveBex.view.page.CarDetailsPage))]
+
 namespace AlveBex.view.page
 {
 	public partial class CarDetailsPage : AlveBex.view.common.APage
@@ -112,6 +115,12 @@ namespace AlveBex.view.page
 		global::AlveBex.view.common.EditorB edit_notes;
 
 		global::Xamarin.Forms.Button request_button;
+
+		/// <summary>
+		/// This part already holds the named fields, so CarDetailsPage.xaml is left out of XamlG (see
+		/// AlveBex.csproj); XamlC still compiles the XAML into this method.
+		/// </summary>
+		private void InitializeComponent() => __InitComponentRuntime();
 
 		/// <summary>
 		/// Fills every named field from the page's XAML; a field stays null if its x:Name is

@@ -1,5 +1,5 @@
 using AlveBex.model;
-using AlveBex.model.GetAllDataReceive;
+using static AlveBex.model.GetAllDataReceive;
 using AlveBex.view.common;
 using System;
 using Xamarin.Forms;

@@ -9,7 +9,6 @@ using AlveBex.model;
 using AlveBex.res.localization;
 using Xamarin.Essentials;
 using AlveBex.view.page.masterdetailpage;
-using AlveBex.utils.repository;
 
 namespace AlveBex.view.page
 {

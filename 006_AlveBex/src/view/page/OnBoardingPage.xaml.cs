@@ -1,6 +1,4 @@
-using AlveBex.common;
 using AlveBex.model;
-using AlveBex.utility;
 using AlveBex.view.common;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using AlveBex.model;
-using AlveBex.res.values;
 using AlveBex.utils;
 using AlveBex.view.common;
 using System;

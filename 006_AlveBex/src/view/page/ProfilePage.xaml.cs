@@ -115,8 +115,8 @@ namespace AlveBex.view.page
             }
             else if (recv is OwnerDetailsReceive) {
 
-                Start<MyRateReviewPage>(new Bundle()
-                    .Add(Bundle.Key.OwnerDetails, recv as OwnerDetailsReceive));
+                var b = new Bundle(); b.Add(Bundle.Key.OwnerDetails, recv as OwnerDetailsReceive);
+                Start<MyRateReviewPage>(b);
             }
         }
 

@@ -1,5 +1,4 @@
 using AlveBex.model;
-using AlveBex.net;
 using AlveBex.utils;
 using AlveBex.view.common;
 using System;

@@ -1,10 +1,8 @@
 using AlveBex.model;
 using AlveBex.res.localization;
-using AlveBex.service;
 using AlveBex.utils;
 using AlveBex.view.common;
 using AlveBex.view.page.masterdetailpage;
-using AlveBex.viewmodel;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

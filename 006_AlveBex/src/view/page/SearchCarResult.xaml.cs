@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using AlveBex.model;
-using AlveBex.model.shared;
 using AlveBex.res.localization;
 using AlveBex.utils;
 using AlveBex.view.common;

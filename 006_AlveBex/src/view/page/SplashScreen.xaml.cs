@@ -93,7 +93,7 @@ namespace AlveBex.view.page {
     }
 
     public async override void OnException(BaseReqs reqs, BaseRecv recv, HttpResponseMessage response, string responseString, Exception ex) {
-      await BOnException(reqs, recv, response, responseString, ex, hideLoadingIndicator: true);
+      await BOnException(reqs, recv, response, responseString, ex, clearBackStack: true);
     }
   }
 }

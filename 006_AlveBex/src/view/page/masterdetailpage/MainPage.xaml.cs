@@ -1,5 +1,4 @@
 using AlveBex.model;
-using AlveBex.res.image;
 using AlveBex.res.localization;
 using AlveBex.utils;
 using AlveBex.view.common;
@@ -211,7 +210,7 @@ namespace AlveBex.view.page.masterdetailpage
 
             // create new page and wrap it in navigation
             MainPageAPage page = Activator.CreateInstance(type) as MainPageAPage;            
-            page?.Open(bundle);
+            page?.Open(bundle, null, false);
             
             Page targetPage = page;
             _instance.Detail = new NavigationPage(targetPage);

@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace AlveBex.view.common
+{
+    public class NLabel : Label
+    {
+    }
+}
