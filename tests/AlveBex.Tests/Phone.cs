@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Linq;
+using AlveBex.Droid;
+using Microsoft.AspNetCore.Builder;
+using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AlveBex.Tests
+{
+    /// <summary>
+    /// A fresh install of the app on the Device stand-in against a fresh backend replacement: the server starts
+    /// on a loopback port from its seed, the app starts through MainActivity as the launcher does, and the test
+    /// waits for the home page.
+    /// </summary>
+    public sealed class Phone : IDisposable
+    {
+        public readonly WebApplication Server;
+        public readonly Screen Screen;
+        readonly string data = Path.Combine(Path.GetTempPath(), "alvebex-test-" + Guid.NewGuid().ToString("N"));
+
+        public Phone(bool toHome = true)
+        {
+            Server = ApiServer.Program.Start("http://127.0.0.1:0");
+            Environment.SetEnvironmentVariable("ALVEBEX_DATA", data);
+            Environment.SetEnvironmentVariable("ALVEBEX_ENDPOINT", Server.Urls.First() + "/api/customer");
+            Screen = Screen.Launch<MainActivity>();
+            if (toHome)
+                Assert.True(Screen.WaitFor(() => Screen.Page is view.page.HomePage), Screen.Render());
+        }
+
+        public ApiServer.Store Store => ApiServer.Store.Current;
+
+        public Page Page => Screen.Page;
+
+        /// <summary>The control of that name on the page on screen.</summary>
+        public T Find<T>(string name) where T : Element => Screen.Run(() => Screen.Page.FindByName<T>(name));
+
+        /// <summary>Waits until the condition holds on the main thread, and fails with the screen if it doesn't.</summary>
+        public void Wait(Func<bool> condition)
+        {
+            Assert.True(Screen.WaitFor(condition), Screen.Render());
+            Assert.Null(Screen.Crash);
+        }
+
+        /// <summary>Waits for an alert and returns its text.</summary>
+        public string Alert() {
+            Wait(() => Screen.Dialog != null);
+            return Screen.Run(() => Screen.Dialog.Message);
+        }
+
+        public void Dispose()
+        {
+            Screen.Close();
+            Server.StopAsync().Wait();
+            try { Directory.Delete(data, true); } catch (IOException) { }
+        }
+    }
+}
