@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using AlveBex.Droid;
 using Microsoft.AspNetCore.Builder;
+using AlveBex.res.localization;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
@@ -50,6 +51,28 @@ namespace AlveBex.Tests
         public string Alert() {
             Wait(() => Screen.Dialog != null);
             return Screen.Run(() => Screen.Dialog.Message);
+        }
+
+        /// <summary>Taps the first item on screen of that kind (button, toolbar, row ...) whose text is the given one.</summary>
+        public void Tap(string kind, string text)
+        {
+            Screen.Render();
+            int n = Screen.Items.ToList().FindIndex(i => i.Kind == kind && i.Text == text);
+            Assert.True(n >= 0, $"no {kind} '{text}' on\n{Screen.Render()}");
+            Screen.Tap(n + 1);
+        }
+
+        /// <summary>Logs in as the user would: the toolbar's login item, then the login page's fields and button.</summary>
+        public void LogIn(string email = "demo@alvebex.test", string password = "demo1234")
+        {
+            Tap("toolbar", AppResources.Login);
+            Wait(() => Screen.Page is view.page.LoginPage);
+            Screen.Run(() => {
+                Find<Entry>("E_Email").Text = email;
+                Find<view.common.EntryA2>("E_Password").Text = password;
+            });
+            Tap("button", AppResources.Login);
+            Wait(() => Screen.Page is view.page.HomePage && model.AppCache.IsLogin());
         }
 
         public void Dispose()
