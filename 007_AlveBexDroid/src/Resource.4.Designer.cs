@@ -8,6 +8,18 @@ namespace AlveBex.Droid {
             }
         }
         
+        public partial class Id {
+            // aapt resource value: 0x7f0a0000
+            public const int search_src_text = 2131361792;
+            
+            static Id() {
+                Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Id() {
+            }
+        }
+        
         public partial class Xml {
             // aapt resource value: 0x7f0f0000
             public const int image_share_filepaths = 2131951616;

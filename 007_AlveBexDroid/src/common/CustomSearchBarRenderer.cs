@@ -39,7 +39,7 @@ namespace AlveBex.Droid.common
                 // throws here.
                 closeButton.Visibility = Android.Views.ViewStates.Gone;
 
-                var entry = Control.FindViewById<EditText>(Control.Resources.GetIdentifier("android:id/search_src_text", null, null));
+                var entry = (Control)?.FindViewById<EditText>(Resource.Id.search_src_text);
                 if (entry != null)
                 {
                     GradientDrawable gd = new GradientDrawable();
