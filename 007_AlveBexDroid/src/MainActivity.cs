@@ -1,7 +1,9 @@
+using System.Linq;
 using System.Threading.Tasks;
 using AlveBex.Droid.common;
 using AlveBex.utils;
 using Android.App;
+using Android.Content;
 using Android.OS;
 using Firebase.Messaging;
 using Xamarin.Forms;
@@ -26,6 +28,16 @@ namespace AlveBex.Droid
             Forms.Init(this, savedInstanceState);
             DependencyService.Register<IDDS, AndroidDS>();
             LoadApplication(new App());
+        }
+
+        /// <summary>
+        /// A tapped push notification brings the activity back with the notification's data (booking_id) as extras.
+        /// </summary>
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            if (intent?.Extras is Bundle extras)
+                DependencyService.Get<IDDS>().OnClickNotification(extras.KeySet().ToDictionary(k => k, k => extras.Get(k)));
         }
 
         public async Task<TokenResult> GetTokenResult()

@@ -84,7 +84,7 @@ namespace ApiServer
                     return c.Err("This email is already registered", "E-mel ini telah didaftarkan");
                 if (!DateTime.TryParse(c["dob"], CultureInfo.InvariantCulture, out var dob)) return c.Err("The date of birth is not valid", "Tarikh lahir tidak sah");
                 var u = new User { id = S.NewId(), email = email, password = c["password"], first_name = c["first_name"], last_name = c["last_name"],
-                    dob = Store.Stamp(dob), phone = c["phone"], promotional = true, register_date_time = Store.Stamp(DateTime.Now) };
+                    dob = Store.Stamp(dob), phone = c["phone"], promotional = c["promotional"] != "False", register_date_time = Store.Stamp(DateTime.Now) };
                 u.updated_at = u.register_date_time;
                 SaveDocuments(c, u);
                 S.customers.Add(u);
@@ -340,7 +340,7 @@ namespace ApiServer
             var o = S.Owner(c.owners_id);
             var is_pickup = c.delivery_pickup_status == "pickup";
             return new() { ["cars_id"] = c.id, ["car_picture"] = c.pictures.Select((p, i) => new { order = (i + 1).ToString(), url = p }).ToList(), ["avg_rate_car"] = S.AvgCar(c.id),
-                ["brand_name"] = (string)S.Ref("base_brands", c.brand_id, "brand_name"), ["model_name"] = c.model_name, ["car_name"] = CarName(c), ["engine_capacity"] = c.engine_capacity,
+                ["brand_name"] = (string)S.Ref("base_brands", c.brand_id, "brand_name"), ["model_name"] = c.model_name, ["car_name"] = $"{S.Ref("base_brands", c.brand_id, "brand_name")} {c.model_name}", ["engine_capacity"] = c.engine_capacity,
                 ["year"] = c.year, ["plate_number"] = c.plate_number, ["seat_capacity"] = c.seat_capacity, ["door_count"] = c.door_count, ["luggage_size"] = c.luggage_size,
                 ["fuel_type"] = (string)S.Ref("base_fuels", c.base_fuels_id, "fuel_type"), ["transmission_type"] = (string)S.Ref("base_transmissions", c.base_transmissions_id, "transmission_type"),
                 ["aircond"] = c.aircond, ["smoking"] = c.smoking, ["pet"] = c.pet, ["full_tank"] = c.full_tank, ["deposit"] = c.deposit, ["extra_document"] = c.extra_document,

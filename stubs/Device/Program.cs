@@ -1,6 +1,7 @@
 // Device stand-in: starts the app's MainActivity as Android's launcher would, runs its main looper, and shows each
 // screen as text (Xamarin.Forms.Platform.Android.Screen): a new page at once, a changed one when it has settled.
-// Commands on standard input: tap N, type N text, pick N item, back, menu, answer text, quit.
+// Commands on standard input: tap N, type N text, pick N item, back, menu, answer text, quit; notify key value
+// is a tapped push notification carrying that data.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -54,10 +55,11 @@ while (true) {
 		case "pick" when words.Length == 3: screen.Pick(int.Parse(words[1]), words[2]); break;
 		case "back": screen.Back(); break;
 		case "menu": screen.Menu(); break;
+		case "notify" when words.Length == 3: screen.Notification(words[1], words[2]); break;
 		case "answer" when words.Length >= 2: screen.Answer(command.Trim().Substring(6).Trim()); break;
 		case "quit": return 0;
 		case "": continue;
-		default: Console.WriteLine("commands: tap N | type N text | pick N item | back | menu | answer text | quit"); continue;
+		default: Console.WriteLine("commands: tap N | type N text | pick N item | back | menu | notify key value | answer text | quit"); continue;
 		}
 		shown = null;
 		since = Environment.TickCount64;

@@ -16,6 +16,7 @@ namespace Xamarin.Forms.Platform.Android
 	{
 		Application application;
 		List<Page> shown = new List<Page>();
+		readonly HashSet<NavigationPage> navigations = new HashSet<NavigationPage>();
 		bool started, paused;
 
 		protected override void OnCreate(Bundle savedInstanceState)
@@ -103,6 +104,13 @@ namespace Xamarin.Forms.Platform.Android
 			foreach (var page in shown.Where(p => !now.Contains(p)).Reverse())
 				page.SendDisappearing();
 			foreach (var page in now) {
+				// As a renderer's page transition, a push ends on a later turn of the loop; pushes asked for meanwhile wait.
+				if (page is NavigationPage nav && navigations.Add(nav))
+					((INavigationPageController)nav).PushRequested += (o, e) => {
+						var done = new System.Threading.Tasks.TaskCompletionSource<bool>();
+						new Handler(Looper.MainLooper).Post(() => done.TrySetResult(true));
+						e.Task = done.Task;
+					};
 				page.IsPlatformEnabled = true;
 				if (!shown.Contains(page))
 					page.SendAppearing();

@@ -232,6 +232,10 @@ namespace Xamarin.Forms.Platform.Android
 				Activity.OnBackPressed();
 		});
 
+		// The user taps a push notification: the system brings the activity back with the notification's data.
+		public void Notification(string key, string value) =>
+			Run(() => new Instrumentation().CallActivityOnNewIntent(Activity, new global::Android.Content.Intent().PutExtra(key, value)));
+
 		public void Menu() => Run(() => {
 			if (Flyout() is FlyoutPage f)
 				f.IsPresented = true;

@@ -20,7 +20,7 @@ namespace AlveBex.Tests
     public sealed class Phone : IDisposable
     {
         public readonly WebApplication Server;
-        public readonly Screen Screen;
+        public Screen Screen { get; private set; }
         readonly string data = Path.Combine(Path.GetTempPath(), "alvebex-test-" + Guid.NewGuid().ToString("N"));
 
         public Phone(bool toHome = true)
@@ -29,8 +29,15 @@ namespace AlveBex.Tests
             Environment.SetEnvironmentVariable("ALVEBEX_DATA", data);
             Environment.SetEnvironmentVariable("ALVEBEX_ENDPOINT", Server.Urls.First() + "/api/customer");
             Screen = Screen.Launch<MainActivity>();
-            if (toHome)
+            if (toHome) {
+                // A first start shows the campaign page, then the onboarding slides: "don't show again", close, back.
+                Assert.True(Screen.WaitFor(() => Screen.Page is view.page.OnFlashPage), Screen.Render());
+                Screen.Run(() => Find<CheckBox>("CB").IsChecked = true);
+                Tap("button", AppResources.Close);
+                Wait(() => Screen.Page is view.page.OnBoardingPage);
+                Screen.Back();
                 Assert.True(Screen.WaitFor(() => Screen.Page is view.page.HomePage), Screen.Render());
+            }
         }
 
         public ApiServer.Store Store => ApiServer.Store.Current;
@@ -73,6 +80,13 @@ namespace AlveBex.Tests
             });
             Tap("button", AppResources.Login);
             Wait(() => Screen.Page is view.page.HomePage && model.AppCache.IsLogin());
+        }
+
+        /// <summary>Closes the app and opens it again on the same data folder, as the user would.</summary>
+        public void Relaunch()
+        {
+            Screen.Close();
+            Screen = Screen.Launch<MainActivity>();
         }
 
         public void Dispose()

@@ -1,5 +1,7 @@
 using System.Linq;
 using AlveBex.model;
+using AlveBex.view.page;
+using Xamarin.Forms;
 using Xunit;
 
 namespace AlveBex.Tests
@@ -15,6 +17,22 @@ namespace AlveBex.Tests
             var screen = phone.Screen.WaitSettled();
             Assert.Contains("Myvi", screen);
             Assert.Contains("Saga", screen);
+        }
+    
+        [Fact]
+        public void First_start_shows_the_campaign_then_the_onboarding_slides_once()
+        {
+            using var phone = new Phone(toHome: false);
+            phone.Wait(() => phone.Page is OnFlashPage);
+            Assert.Equal((string)phone.Store.reference["on_boarding"][0]["text1_ms"], phone.Find<Label>("TV").Text);
+            phone.Tap("button", res.localization.AppResources.Close);
+            phone.Wait(() => phone.Page is OnBoardingPage);
+            for (int slide = 0; slide < 5; slide++)
+                phone.Tap("tap", phone.Find<Label>("tv_action").Text);
+            phone.Wait(() => phone.Page is HomePage);
+            // The box was left unticked: the campaign comes again, the slides don't.
+            Assert.Equal("false", AppCache.Get<string>(AppCache.Keys.OpenOnboardingPage));
+            Assert.Null(AppCache.Get<string>(AppCache.Keys.OpenOnFlashPage));
         }
     }
 }

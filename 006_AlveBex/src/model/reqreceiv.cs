@@ -138,10 +138,6 @@ namespace AlveBex.model
         public string last_name;
         public string dob;
         public string phone;
-        /// <summary>
-        /// Not placed in GetData, so only the listed fields reach the multipart body and this value
-        /// is never sent.
-        /// </summary>
         public bool promotional;
         public override Type GetRecvType()
         {
@@ -162,6 +158,7 @@ namespace AlveBex.model
                 {"last_name", last_name },
                 {"dob", dob },
                 {"phone", phone },
+                {"promotional", promotional.ToString() },
             };
         }
     }

@@ -41,7 +41,8 @@ namespace AlveBex.utils
                 case "4001": // Logged out
                     AppCache.ClearUserDetails();
                     await page.DisplayAlert(res.localization.AppResources.Info, recv.message ?? ("CTA Code "+recv.code), res.localization.AppResources.Okay);
-                    page.StartAffinity<view.page.masterdetailpage.MainPage>(); // navigate to main page
+                    if (AppCache.GetAllDataReceive == null) page.StartAffinity<view.page.SplashScreen>(); // reference data not cached yet (4001 at the splash): fetch it again, now logged out
+                    else page.StartAffinity<view.page.masterdetailpage.MainPage>(); // navigate to main page
                     break;
                 case "4002": // Force update
                     await page.DisplayAlert(res.localization.AppResources.Info, recv.message ?? ("CTA Code "+recv.code), res.localization.AppResources.Okay);

@@ -152,12 +152,12 @@ namespace AlveBex.utils
         }
 
         /// <summary>
-        /// Returns "" when the sheet is dismissed or Cancel is chosen. The photo helpers return
-        /// null on their own failures, so callers should check for both.
+        /// Returns null when the sheet is dismissed or Cancel is chosen, as the photo helpers do on
+        /// their own failures.
         /// </summary>
         public static async System.Threading.Tasks.Task<string> ShowSheetCameraGallery(APage page)
         {
-            string image = "";
+            string image = null;
             string action = await page.DisplayActionSheet(AppResources.ContinueWith, AppResources.Cancel, null, AppResources.Camera, AppResources.Gallery);
             if (action == AppResources.Gallery)
             {

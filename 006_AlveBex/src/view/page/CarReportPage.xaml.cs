@@ -46,12 +46,12 @@ namespace AlveBex.view.page
                 checkBar.Description = data.description;
                 checkBar.OnClick += (sender, e) =>
                 {
-                    // Tapping the selected bar again clears the choice, but SelectedOptionId keeps
-                    // the last picked id, so a later submit still sends that id.
+                    // Tapping the selected bar again clears the choice.
                     if (selectedOption == checkBar)
                     {
                         selectedOption.IsSelected = false;
                         selectedOption = null;
+                        SelectedOptionId = 0;
                         return;
                     }
                     else if (selectedOption != null)
@@ -74,6 +74,7 @@ namespace AlveBex.view.page
         private async void B_OnClick(object sender, EventArgs e)
         {
             LoginReceive login = AppCache.Get<LoginReceive>(AppCache.Keys.LoginRecv);
+            if (SelectedOptionId == 0) { await DisplayAlert(AlveBex.res.localization.AppResources.Alert, AlveBex.res.localization.AppResources.CategoryMsg1, AlveBex.res.localization.AppResources.Okay); return; }
             if (await Application.Current.MainPage.DisplayAlert(AlveBex.res.localization.AppResources.Alert, AlveBex.res.localization.AppResources.AppFeedbackUpdateMsg, AlveBex.res.localization.AppResources.Okay, AlveBex.res.localization.AppResources.Cancel))
             {
                 reportTitle = SelectedOptionId.ToString();
@@ -83,7 +84,7 @@ namespace AlveBex.view.page
                 {
                     report_option_id = reportTitle,
                     report_message = report_message,
-                    customers_id = login.details.id,
+                    customers_id = login?.details.id,
                     car_id = car_id
                     
                 }.StartRequest(this);
@@ -116,8 +117,7 @@ namespace AlveBex.view.page
                 feed.app_name = Xamarin.Essentials.AppInfo.Name;
                 feed.email = login.details.email;
                 // The subject reads the option by list position SelectedOptionId - 1, so this
-                // assumes option ids run 1, 2, 3 in list order; with no option picked the id stays
-                // 0 and the index is -1.
+                // assumes option ids run 1, 2, 3 in list order; submit needs an option picked.
                 feed.subject = Xamarin.Essentials.AppInfo.Name + ": " + AlveBex.res.localization.AppResources.Report + " " + AppCache.GetAllDataReceive.base_report_option[SelectedOptionId - 1].name;
                 feed.body = AppFeedbackPage.CreateBody(new AppFeedbackPage.EmailBody
                 {

@@ -47,8 +47,9 @@ namespace AlveBex.view.page
                 var data = recv as ForgotPasswordReceive;
                 await DisplaySuccess(data.message);
                 // Finish runs only after DisplaySuccess completes, so the message shows before the
-                // page closes.
+                // page closes and the page for the code sent by e-mail opens.
                 Finish();
+                Start<ResetPasswordPage>();
             }
         }
     }

@@ -27,7 +27,9 @@ namespace AlveBex.view.page
         /// </summary>
         void NotificationRedirect()
         {
-            MessagingCenter.Subscribe<object, Dictionary<string, object>>(this, "OnClickNotification", async (sender, values) =>
+            // One subscription for the app: a new home page (after log in, log out ...) takes over from the one it replaced.
+            MessagingCenter.Unsubscribe<object, Dictionary<string, object>>(typeof(HomePage), "OnClickNotification");
+            MessagingCenter.Subscribe<object, Dictionary<string, object>>(typeof(HomePage), "OnClickNotification", async (sender, values) =>
             {
                 var notification_booking_id = "";
 

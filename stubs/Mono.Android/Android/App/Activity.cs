@@ -18,6 +18,7 @@ namespace Android.App
 		protected internal virtual void OnResume () { HasWindowFocus = true; }
 		protected internal virtual void OnPause () { HasWindowFocus = false; }
 		protected internal virtual void OnStop () { }
+		protected internal virtual void OnNewIntent (Intent intent) { }
 		// Dialogs still showing go with their activity.
 		protected internal virtual void OnDestroy ()
 		{
@@ -59,6 +60,7 @@ namespace Android.App
 	{
 		public void CallActivityOnCreate (Activity activity, Bundle icicle) => activity.OnCreate (icicle);
 		public void CallActivityOnStart (Activity activity) => activity.OnStart ();
+		public void CallActivityOnNewIntent (Activity activity, Intent intent) => activity.OnNewIntent (intent);
 		public void CallActivityOnResume (Activity activity) => activity.OnResume ();
 		public void CallActivityOnPause (Activity activity) => activity.OnPause ();
 		public void CallActivityOnStop (Activity activity) => activity.OnStop ();
