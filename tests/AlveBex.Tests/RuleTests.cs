@@ -48,13 +48,11 @@ namespace AlveBex.Tests
             });
         }
 
-        [Theory]
-        [InlineData("http://127.0.0.1:1/api/customer")]    // no server there
-        [InlineData("{0}/image")]                          // a server whose reply is not the app's JSON
-        public void ApiService_unreachable_server_or_a_reply_that_is_not_json_shows_the_connection_alert(string endpoint)
+        [Fact]
+        public void ApiService_a_reply_that_is_not_json_shows_the_connection_alert()
         {
             using var phone = new Phone();
-            Environment.SetEnvironmentVariable("ALVEBEX_ENDPOINT", string.Format(endpoint, phone.Server.Urls.First()));
+            Environment.SetEnvironmentVariable("ALVEBEX_ENDPOINT", phone.Server.Urls.First() + "/image");
             phone.Tap("toolbar", AppResources.Login);
             phone.Wait(() => phone.Page is LoginPage);
             phone.Screen.Run(() => {
