@@ -30,7 +30,8 @@ namespace AlveBex.utils
         }
 
         /// <summary>
-        /// Runs on the main thread. Code 4001 clears the cached user and goes to MainPage; 4002
+        /// Runs on the main thread. Code 4001 clears the cached user and goes to MainPage (to the
+        /// splash while the reference data is not cached yet); 4002
         /// opens the store, then finishes; 4003 and any other code only alert and finish.
         /// </summary>
         public static async Task HandleCTA(IHandler sender, BaseRecv recv)

@@ -9,8 +9,8 @@ using Xamarin.Forms.Xaml;
 namespace AlveBex.view.common
 {
     /// <summary>
-    /// Lists items by the text itemText gives for each. A tap picks one item and closes; with
-    /// multiSelect taps tick items and Done returns the ticked ones. Back returns nothing.
+    /// Lists items by the text itemText gives for each. A tap picks one item and closes; back
+    /// returns nothing. No caller asks for multiSelect, so a tap always picks one item.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PickerPage : APage
@@ -29,9 +29,6 @@ namespace AlveBex.view.common
         public event PickerEventHandler OnResultOk;
 
         private List<object> items;
-        private Func<object, string> itemText;
-        private bool multiSelect;
-        private readonly List<object> ticked = new List<object>();
 
         public PickerPage()
         {
@@ -42,11 +39,8 @@ namespace AlveBex.view.common
         {
             var pp = new PickerPage();
             pp.items = items.Cast<object>().ToList();
-            pp.itemText = itemText;
-            pp.multiSelect = multiSelect;
             pp.search_bar.LabelText = title ?? "";
-            pp.done_button.IsVisible = multiSelect;
-            pp.ShowItems();
+            pp.list_view.ItemsSource = pp.items.Select(itemText).ToList();
             pp.OnResultOk += OnResultOk;
             pp.Open(null, pp.PickerPage_OnResult, true);
             return pp;
@@ -62,28 +56,10 @@ namespace AlveBex.view.common
             Xamarin.Forms.Application.Current.MainPage.Navigation.PopModalAsync();
         }
 
-        private void ShowItems()
-        {
-            list_view.ItemsSource = items.Select(o => (ticked.Contains(o) ? "✓ " : "") + itemText(o)).ToList();
-        }
-
         private void List_ItemTapped(object sender, ItemTappedEventArgs e)
         {
-            var item = items[e.ItemIndex];
-            if (multiSelect)
-            {
-                if (!ticked.Remove(item)) ticked.Add(item);
-                ShowItems();
-                return;
-            }
-            ticked.Add(item);
-            OnDoneClicked(sender, e);
-        }
-
-        private void OnDoneClicked(object sender, EventArgs e)
-        {
             var cb = new CBundle();
-            cb.results.AddRange(ticked);
+            cb.results.Add(items[e.ItemIndex]);
             SetResult(cb);
             // Closing is queued so it runs after the tap handler returns.
             Device.BeginInvokeOnMainThread(() => Finish());

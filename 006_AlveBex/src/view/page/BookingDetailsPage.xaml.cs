@@ -28,6 +28,7 @@ namespace AlveBex.view.page
         public BookingDetailsPage()
         {
             InitializeComponent();
+            carousel.ItemTemplate = CreateCarImageTemplate();
             // The static reference is set here rather than in OnSetup, so refresh_feedback can
             // reach the page as soon as it exists.
             _instance = this;

@@ -25,6 +25,7 @@ namespace AlveBex.view.page
         public CarDetailsPage()
         {
             InitializeComponent();
+            carousel.ItemTemplate = CreateImageTemplate();
         }
 
         public async override void OnSetup(Bundle bundle)

@@ -32,7 +32,6 @@ namespace AlveBex.view.page
 
         protected override void OnAppearing()
         {
-            base.OnAppearing();
             // Runs each time the page appears, so changes to the cached login data made while
             // another page was on top show up on return.
             set_data();
