@@ -59,13 +59,10 @@ namespace Firebase.Messaging
 		// The token made at the first ask after install, and the same one after that.
 		public Task<string> GetToken ()
 		{
-			var dir = Environment.GetEnvironmentVariable ("ALVEBEX_DATA") is { Length: > 0 } d ? d : Path.Combine (Environment.GetFolderPath (Environment.SpecialFolder.UserProfile), ".alvebex");
-			var file = Path.Combine (dir, "push_token");
+			var file = Path.Combine (Xamarin.Essentials.FileSystem.AppDataDirectory, "push_token");
 			lock (Instance) {
-				if (!File.Exists (file)) {
-					Directory.CreateDirectory (dir);
+				if (!File.Exists (file))
 					File.WriteAllText (file, Guid.NewGuid ().ToString ("N") + ":" + Convert.ToBase64String (Guid.NewGuid ().ToByteArray ()).TrimEnd ('='));
-				}
 				return Task.FromResult (File.ReadAllText (file).Trim ());
 			}
 		}

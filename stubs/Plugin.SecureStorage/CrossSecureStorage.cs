@@ -1,6 +1,5 @@
 // Stand-in for Plugin.SecureStorage's CrossSecureStorage: a key/value store kept as a JSON file
 // (securestorage.json) in the app's data folder (env ALVEBEX_DATA, default ~/.alvebex).
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.Json;
@@ -17,16 +16,7 @@ namespace Plugin.SecureStorage
         private readonly object gate = new object();
 
         // The folder is read on every call, so a changed ALVEBEX_DATA takes effect at once.
-        private static string FilePath
-        {
-            get
-            {
-                var dir = Environment.GetEnvironmentVariable("ALVEBEX_DATA");
-                if (string.IsNullOrEmpty(dir))
-                    dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".alvebex");
-                return Path.Combine(dir, "securestorage.json");
-            }
-        }
+        private static string FilePath => Path.Combine(Xamarin.Essentials.FileSystem.AppDataDirectory, "securestorage.json");
 
         private static Dictionary<string, string> Load(string path)
         {
@@ -37,7 +27,6 @@ namespace Plugin.SecureStorage
 
         private static void Save(string path, Dictionary<string, string> values)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllText(path, JsonSerializer.Serialize(values));
         }
 

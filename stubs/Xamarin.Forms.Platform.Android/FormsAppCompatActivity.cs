@@ -152,8 +152,6 @@ namespace Xamarin.Forms.Platform.Android
 			builder.SetItems(items, (o, e) => arguments.Result.TrySetResult(items[e.Which]));
 			if (arguments.Cancel != null)
 				builder.SetPositiveButton(arguments.Cancel, (o, e) => arguments.Result.TrySetResult(arguments.Cancel));
-			if (arguments.Destruction != null)
-				builder.SetNegativeButton(arguments.Destruction, (o, e) => arguments.Result.TrySetResult(arguments.Destruction));
 			var dialog = builder.Create();
 			dialog.SetCancelEvent((o, e) => arguments.Result.TrySetResult(null));
 			dialog.Show();

@@ -25,9 +25,6 @@ namespace Xamarin.Forms.Platform.Android
 
 		public AndroidPlatformServices(Looper looper) { handler = new Handler(looper); }
 
-		public static string DataFolder => Environment.GetEnvironmentVariable("ALVEBEX_DATA") is { Length: > 0 } d ? d
-			: Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".alvebex");
-
 		public bool IsInvokeRequired => !handler.Looper.IsCurrentThread;
 		public string RuntimePlatform => Device.Android;
 		public OSAppTheme RequestedTheme => OSAppTheme.Light;
@@ -54,7 +51,7 @@ namespace Xamarin.Forms.Platform.Android
 
 		public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => http.GetStreamAsync(uri, cancellationToken);
 
-		public IIsolatedStorageFile GetUserStoreForApplication() => new FolderStore(DataFolder);
+		public IIsolatedStorageFile GetUserStoreForApplication() => new FolderStore(Xamarin.Essentials.FileSystem.AppDataDirectory);
 
 		public void OpenUriAction(Uri uri) => Console.WriteLine($"[device] open {uri}");
 
@@ -125,7 +122,8 @@ namespace Xamarin.Forms.Platform.Android
 			var store = Device.PlatformServices.GetUserStoreForApplication();
 			using (var stream = await store.OpenFileAsync(PropertyStoreFile + ".tmp", FileMode.Create, FileAccess.Write))
 				serializer.WriteObject(stream, new Dictionary<string, object>(properties));
-			File.Move(Path.Combine(AndroidPlatformServices.DataFolder, PropertyStoreFile + ".tmp"), Path.Combine(AndroidPlatformServices.DataFolder, PropertyStoreFile), true);
+			var dir = Xamarin.Essentials.FileSystem.AppDataDirectory;
+			File.Move(Path.Combine(dir, PropertyStoreFile + ".tmp"), Path.Combine(dir, PropertyStoreFile), true);
 		}
 	}
 

@@ -1,6 +1,6 @@
 // Stand-in for the device's screen and touch (no Android here): Launch starts an activity on the main looper as the
-// launcher does; Render reads what is on screen as text (the page title, its labels, entries, buttons, pickers and
-// list rows, numbered, then any dialog), and Tap/Type/Pick/Back/Menu/Answer press it. The Device program and tests
+// launcher does; Render reads what is on screen as text (the page title, its labels, entries, buttons, date pickers
+// and list rows, numbered, then any dialog), and Tap/Type/Pick/Back/Menu/Answer press it. The Device program and tests
 // drive the app through it.
 using System;
 using System.Collections.Generic;
@@ -204,15 +204,8 @@ namespace Xamarin.Forms.Platform.Android
 
 		public void Pick(int n, string choice) => Run(() => {
 			switch (At(n).Element) {
-			case Picker p:
-				int i = p.Items.ToList().FindIndex(x => string.Equals(x, choice, StringComparison.OrdinalIgnoreCase));
-				p.SelectedIndex = i >= 0 ? i : throw new ArgumentException($"No '{choice}' in: {string.Join(", ", p.Items)}");
-				break;
 			case DatePicker d:
 				d.Date = DateTime.Parse(choice);
-				break;
-			case TimePicker t:
-				t.Time = TimeSpan.Parse(choice);
 				break;
 			default:
 				throw new ArgumentException($"Item {n} is no picker");
@@ -221,12 +214,9 @@ namespace Xamarin.Forms.Platform.Android
 
 		// An open dialog is cancelled, an open flyout closed; otherwise the activity gets the back key.
 		public void Back() => Run(() => {
-			if (Dialog is AlertDialog d) {
-				if (d.Cancelable)
-					d.Cancel();
-				return;
-			}
-			if (Flyout() is FlyoutPage f && f.IsPresented)
+			if (Dialog is AlertDialog d)
+				d.Cancel();
+			else if (Flyout() is FlyoutPage f && f.IsPresented)
 				f.IsPresented = false;
 			else
 				Activity.OnBackPressed();
@@ -298,20 +288,11 @@ namespace Xamarin.Forms.Platform.Android
 			case Editor ed:
 				Add(list, ed, "editor", $"\"{ed.Placeholder}\": {ed.Text}", onTap ?? (() => Focus(ed)));
 				return;
-			case Picker p:
-				Add(list, p, "picker", $"{p.Title}: {p.SelectedItem} ({string.Join(", ", p.Items)})", null);
-				return;
 			case DatePicker d:
 				Add(list, d, "date", d.Date.ToString(d.Format ?? "d"), null);
 				return;
-			case TimePicker t:
-				Add(list, t, "time", t.Time.ToString(), null);
-				return;
 			case CheckBox c:
 				Add(list, c, "check", c.IsChecked ? "[x]" : "[ ]", onTap ?? (() => c.IsChecked = !c.IsChecked));
-				return;
-			case Switch sw:
-				Add(list, sw, "switch", sw.IsToggled ? "on" : "off", onTap ?? (() => sw.IsToggled = !sw.IsToggled));
 				return;
 			case WebView w:
 				if (!touchOnly)
@@ -336,32 +317,27 @@ namespace Xamarin.Forms.Platform.Android
 			if (lv.Header is Element header)
 				Visit(header, list, false);
 			var rows = ((ITemplatedItemsView<Cell>)lv).TemplatedItems;
-			int groups = lv.IsGroupingEnabled ? rows.Count : 1;
-			for (int g = 0; g < groups; g++) {
-				var group = lv.IsGroupingEnabled ? rows.GetGroup(g) : rows;
-				for (int i = 0; i < group.Count; i++) {
-					var cell = group[i];
-					int gi = g, ii = i;
-					Action tap = () => { if (lv.IsGroupingEnabled) lv.NotifyRowTapped(gi, ii, cell); else lv.NotifyRowTapped(ii, cell); };
-					if (cell is ViewCell vc && vc.View != null) {
-						// A touch on a row whose whole content takes taps goes to that gesture, as on a device.
-						var text = string.Join(" | ", Texts(vc.View));
-						var inner = new List<Item>();
-						Visit(vc.View, inner, true);
-						if (inner.Count > 0 && inner[0].Kind == "tap" && inner[0].Text == text) {
-							tap = inner[0].Tap;
-							inner.RemoveAt(0);
-						}
-						Add(list, cell, "row", text, tap);
-						list.AddRange(inner);
-					} else if (cell is TextCell tc)
-						Add(list, cell, "row", tc.Text + (string.IsNullOrEmpty(tc.Detail) ? "" : " | " + tc.Detail), tap);
-					else
-						Add(list, cell, "row", cell.ToString(), tap);
-				}
+			for (int i = 0; i < rows.Count; i++) {
+				var cell = rows[i];
+				int ii = i;
+				Action tap = () => lv.NotifyRowTapped(ii, cell);
+				if (cell is ViewCell vc && vc.View != null) {
+					// A touch on a row whose whole content takes taps goes to that gesture, as on a device.
+					var text = string.Join(" | ", Texts(vc.View));
+					var inner = new List<Item>();
+					Visit(vc.View, inner, true);
+					if (inner.Count > 0 && inner[0].Kind == "tap" && inner[0].Text == text) {
+						tap = inner[0].Tap;
+						inner.RemoveAt(0);
+					}
+					Add(list, cell, "row", text, tap);
+					list.AddRange(inner);
+				} else if (cell is TextCell tc)
+					// A list with no item template shows each item in a TextCell.
+					Add(list, cell, "row", tc.Text, tap);
+				else
+					Add(list, cell, "row", cell.ToString(), tap);
 			}
-			if (lv.Footer is Element footer)
-				Visit(footer, list, false);
 		}
 
 		static void Add(List<Item> list, Element element, string kind, string text, Action tap) =>

@@ -11,7 +11,6 @@ namespace Android.App
 	{
 		Positive = -1,
 		Negative = -2,
-		Neutral = -3,
 	}
 
 	public class DialogClickEventArgs : EventArgs
@@ -32,13 +31,10 @@ namespace Android.App
 		public Context Context { get; }
 		public string Title { get; private set; }
 		public bool IsShowing { get; private set; }
-		public bool Cancelable { get; private set; } = true;
 
 		public event EventHandler CancelEvent;
-		public event EventHandler DismissEvent;
 
 		public void SetTitle (string title) => Title = title;
-		public void SetCancelable (bool flag) => Cancelable = flag;
 
 		public virtual void Show ()
 		{
@@ -52,7 +48,6 @@ namespace Android.App
 				return;
 			IsShowing = false;
 			lock (showing) showing.Remove (this);
-			DismissEvent?.Invoke (this, EventArgs.Empty);
 		}
 
 		// What the back key does to a dialog.
@@ -81,7 +76,7 @@ namespace Android.App
 
 		public void SetCancelEvent (EventHandler handler) => CancelEvent += handler;
 
-		// List items first, then the buttons as Android lays them out (neutral, negative, positive).
+		// List items first, then the buttons as Android lays them out (negative, positive).
 		public IEnumerable<string> Buttons => buttons.OrderBy (b => b.which < 0 ? 10 + b.which : b.which - 100).Select (b => b.text);
 
 		// A touch on the item or button showing this text (stand-in only); false when there is none.
@@ -102,11 +97,7 @@ namespace Android.App
 			public Builder (Context context) { dialog = new AlertDialog (context); }
 
 			public Builder SetTitle (string title) { dialog.SetTitle (title); return this; }
-			public Builder SetMessage (string message) { dialog.SetMessage (message); return this; }
-			public Builder SetCancelable (bool cancelable) { dialog.SetCancelable (cancelable); return this; }
 			public Builder SetPositiveButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton ((int) DialogButtonType.Positive, text, handler); return this; }
-			public Builder SetNegativeButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton ((int) DialogButtonType.Negative, text, handler); return this; }
-			public Builder SetNeutralButton (string text, EventHandler<DialogClickEventArgs> handler) { dialog.SetButton ((int) DialogButtonType.Neutral, text, handler); return this; }
 
 			public Builder SetItems (string [] items, EventHandler<DialogClickEventArgs> handler)
 			{
@@ -115,9 +106,7 @@ namespace Android.App
 				return this;
 			}
 
-			public Builder SetOnCancelListener (EventHandler handler) { dialog.CancelEvent += handler; return this; }
 			public AlertDialog Create () => dialog;
-			public AlertDialog Show () { dialog.Show (); return dialog; }
 		}
 	}
 

@@ -18,8 +18,6 @@ namespace Android.Graphics
 
 		public int Height => Pixels.Height;
 
-		public bool IsRecycled => bitmap == null;
-
 		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter)
 		{
 			var sampling = filter ? new SKSamplingOptions (SKFilterMode.Linear, SKMipmapMode.None) : new SKSamplingOptions (SKFilterMode.Nearest);
@@ -40,9 +38,7 @@ namespace Android.Graphics
 
 			CompressFormat (SKEncodedImageFormat format) { Format = format; }
 
-			public static CompressFormat Jpeg { get; } = new CompressFormat (SKEncodedImageFormat.Jpeg);
 			public static CompressFormat Png { get; } = new CompressFormat (SKEncodedImageFormat.Png);
-			public static CompressFormat Webp { get; } = new CompressFormat (SKEncodedImageFormat.Webp);
 		}
 	}
 

@@ -20,8 +20,6 @@ namespace Android.Graphics
 		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
 		public static Color Transparent => new Color (0);
 
-		public static Color Argb (int alpha, int red, int green, int blue) => new Color ((byte) red, (byte) green, (byte) blue, (byte) alpha);
-
 		// "#RRGGBB" or "#AARRGGBB", as android.graphics.Color.parseColor takes them.
 		public static Color ParseColor (string colorString)
 		{
@@ -30,8 +28,6 @@ namespace Android.Graphics
 			uint v = uint.Parse (colorString.Substring (1), NumberStyles.HexNumber);
 			return new Color (unchecked ((int) (colorString.Length == 7 ? v | 0xFF000000 : v)));
 		}
-
-		public int ToArgb () => color;
 
 		public static implicit operator int (Color c) => c.color;
 

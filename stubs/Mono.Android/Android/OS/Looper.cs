@@ -42,8 +42,6 @@ namespace Android.OS
 			me.Queue.Run ();
 		}
 
-		public void Quit () => Queue.Quit ();
-
 		sealed class LooperContext : SynchronizationContext
 		{
 			readonly Looper looper;
@@ -65,7 +63,6 @@ namespace Android.OS
 		readonly SortedDictionary<(long when, long seq), Action> messages = new SortedDictionary<(long, long), Action> ();
 		readonly List<IIdleHandler> idlers = new List<IIdleHandler> ();
 		long seq;
-		bool quitting;
 
 		public interface IIdleHandler
 		{
@@ -85,14 +82,6 @@ namespace Android.OS
 			}
 		}
 
-		internal void Quit ()
-		{
-			lock (messages) {
-				quitting = true;
-				Monitor.PulseAll (messages);
-			}
-		}
-
 		internal void Run ()
 		{
 			bool idled = false;
@@ -100,8 +89,6 @@ namespace Android.OS
 				Action next = null;
 				IIdleHandler [] idle = null;
 				lock (messages) {
-					if (quitting)
-						return;
 					foreach (var kv in messages) {
 						if (kv.Key.when <= Now) {
 							next = kv.Value;

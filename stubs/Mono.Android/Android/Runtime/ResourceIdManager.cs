@@ -4,11 +4,8 @@ namespace Android.Runtime
 {
 	public static class ResourceIdManager
 	{
-		static bool id_initialized;
-
 		public static void UpdateIdValues ()
 		{
-			id_initialized = true;
 		}
 	}
 }

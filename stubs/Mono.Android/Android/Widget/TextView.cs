@@ -30,8 +30,6 @@ namespace Android.Widget
 			BufferType () { }
 
 			public static BufferType Normal { get; } = new BufferType ();
-			public static BufferType Spannable { get; } = new BufferType ();
-			public static BufferType Editable { get; } = new BufferType ();
 		}
 	}
 
@@ -48,9 +46,5 @@ namespace Android.Widget
 	public class SearchView : LinearLayout
 	{
 		public SearchView (Context context) : base (context) { }
-
-		public string Query { get; private set; } = "";
-
-		public void SetQuery (string query, bool submit) => Query = query ?? "";
 	}
 }
