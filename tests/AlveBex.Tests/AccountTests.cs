@@ -66,11 +66,7 @@ namespace AlveBex.Tests
         {
             using var phone = new Phone();
             Open<LoginPage>(phone, "toolbar", AppResources.Login);
-            phone.Screen.Run(() => {
-                phone.Find<Entry>("E_Email").Text = "farid@alvebex.test";
-                phone.Find<EntryA2>("E_Password").Text = "wrong";
-            });
-            phone.Tap("button", AppResources.Login);
+            phone.SubmitLogin("farid@alvebex.test", "wrong");
             Answer(phone, "E-mel atau kata laluan salah");
             Assert.Null(AppCache.GetLoginReceive());
             Assert.True(phone.Page is LoginPage);

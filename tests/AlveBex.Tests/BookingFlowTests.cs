@@ -53,11 +53,7 @@ namespace AlveBex.Tests
             Assert.Equal(AppResources.LoginRequiredMsg1, phone.Alert());
             phone.Screen.Answer(AppResources.Login);
             phone.Wait(() => phone.Page is LoginPage);
-            phone.Screen.Run(() => {
-                phone.Find<Entry>("E_Email").Text = "demo@alvebex.test";
-                phone.Find<view.common.EntryA2>("E_Password").Text = "demo1234";
-            });
-            phone.Tap("button", AppResources.Login);
+            phone.SubmitLogin("demo@alvebex.test", "demo1234");
             phone.Wait(() => phone.Page is CarDetailsPage && AppCache.IsLogin());
             phone.Tap("tap", AppResources.Note);
             phone.Screen.Run(() => phone.Find<Editor>("edit_notes").Text = "Pickup at 10am");

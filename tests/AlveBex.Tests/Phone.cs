@@ -74,12 +74,18 @@ namespace AlveBex.Tests
         {
             Tap("toolbar", AppResources.Login);
             Wait(() => Screen.Page is view.page.LoginPage);
+            SubmitLogin(email, password);
+            Wait(() => Screen.Page is view.page.HomePage && model.AppCache.IsLogin());
+        }
+
+        /// <summary>Fills the login page on screen and presses its login button.</summary>
+        public void SubmitLogin(string email, string password)
+        {
             Screen.Run(() => {
                 Find<Entry>("E_Email").Text = email;
                 Find<view.common.EntryA2>("E_Password").Text = password;
             });
             Tap("button", AppResources.Login);
-            Wait(() => Screen.Page is view.page.HomePage && model.AppCache.IsLogin());
         }
 
         /// <summary>Closes the app and opens it again on the same data folder, as the user would.</summary>

@@ -55,11 +55,7 @@ namespace AlveBex.Tests
             Environment.SetEnvironmentVariable("ALVEBEX_ENDPOINT", phone.Server.Urls.First() + "/image");
             phone.Tap("toolbar", AppResources.Login);
             phone.Wait(() => phone.Page is LoginPage);
-            phone.Screen.Run(() => {
-                phone.Find<Entry>("E_Email").Text = "demo@alvebex.test";
-                phone.Find<EntryA2>("E_Password").Text = "demo1234";
-            });
-            phone.Tap("button", AppResources.Login);
+            phone.SubmitLogin("demo@alvebex.test", "demo1234");
             Assert.Equal("Cannot connect to server!", phone.Alert());
             phone.Screen.Answer(AppResources.Okay);
             Assert.False(AppCache.IsLogin());
