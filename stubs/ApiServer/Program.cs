@@ -2,6 +2,7 @@
 // app's requests: every call is a POST under /api/customer (JSON, form or multipart body; headers locale, customerid,
 // accesstoken); replies are {"status":"Ok",...} or {"status":"...","message":"..."}, with code only for 4001/4002/4003.
 // Images are served under /image/. Run: dotnet run --project stubs/ApiServer --urls http://127.0.0.1:5080
+// [--maintenance true] [--min_version 9.0]
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -11,6 +12,7 @@ using System.Text.Json;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Logging;
 
 namespace ApiServer
@@ -37,6 +39,9 @@ namespace ApiServer
             builder.Logging.AddFilter("Microsoft.AspNetCore", LogLevel.Warning);
             var app = builder.Build();
             Store.Load();
+            // --maintenance true / --min_version 9.0 on the command line (or any configuration source) over the seed's values
+            S.maintenance = app.Configuration.GetValue("maintenance", S.maintenance);
+            S.min_version = app.Configuration["min_version"] ?? S.min_version;
             app.MapGet("/image/{**path}", (string path) => S.images.TryGetValue(path, out var b)
                 ? Results.File(b, path.EndsWith(".png") ? "image/png" : "image/jpeg") : Results.NotFound());
             var api = app.MapGroup("/api/customer");
