@@ -18,6 +18,21 @@ namespace AlveBex.Tests
             Assert.Contains("Myvi", screen);
             Assert.Contains("Saga", screen);
         }
+
+        [Fact]
+        public void Home_near_Petaling_Jaya_lists_only_the_cars_that_cover_it()
+        {
+            System.Environment.SetEnvironmentVariable("ALVEBEX_LOCATION", "3.1073,101.6067");
+            try {
+                using var phone = new Phone();
+                var screen = phone.Screen.WaitSettled();
+                Assert.Contains("Myvi", screen);
+                Assert.Contains("City", screen);
+                Assert.DoesNotContain("Saga", screen);
+            } finally {
+                System.Environment.SetEnvironmentVariable("ALVEBEX_LOCATION", null);
+            }
+        }
     
         [Fact]
         public void First_start_shows_the_campaign_then_the_onboarding_slides_once()
