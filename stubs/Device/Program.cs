@@ -1,7 +1,7 @@
 // Device stand-in: starts the app's MainActivity as Android's launcher would, runs its main looper, and shows each
 // screen as text (Xamarin.Forms.Platform.Android.Screen): a new page at once, a changed one when it has settled.
-// Commands on standard input: tap N, type N text, pick N item, back, menu, answer text, quit; notify key value
-// is a tapped push notification carrying that data.
+// Commands on standard input: tap N, type N text, pick N item, pull, back, menu, answer text, quit; notify key
+// value is a tapped push notification carrying that data. While a dialog is open only answer and back reach the app.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -53,13 +53,14 @@ while (true) {
 		case "tap" when words.Length == 2: screen.Tap(int.Parse(words[1])); break;
 		case "type" when words.Length >= 2: screen.Type(int.Parse(words[1]), words.Length > 2 ? words[2] : ""); break;
 		case "pick" when words.Length == 3: screen.Pick(int.Parse(words[1]), words[2]); break;
+		case "pull": screen.Pull(); break;
 		case "back": screen.Back(); break;
 		case "menu": screen.Menu(); break;
 		case "notify" when words.Length == 3: screen.Notification(words[1], words[2]); break;
 		case "answer" when words.Length >= 2: screen.Answer(command.Trim().Substring(6).Trim()); break;
 		case "quit": return 0;
 		case "": continue;
-		default: Console.WriteLine("commands: tap N | type N text | pick N item | back | menu | notify key value | answer text | quit"); continue;
+		default: Console.WriteLine("commands: tap N | type N text | pick N item | pull | back | menu | notify key value | answer text | quit"); continue;
 		}
 		shown = null;
 		since = Environment.TickCount64;

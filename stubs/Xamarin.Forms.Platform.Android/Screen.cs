@@ -1,7 +1,7 @@
 // Stand-in for the device's screen and touch (no Android here): Launch starts an activity on the main looper as the
 // launcher does; Render reads what is on screen as text (the page title, its labels, entries, buttons, date pickers
-// and list rows, numbered, then any dialog), and Tap/Type/Pick/Back/Menu/Answer press it. The Device program and tests
-// drive the app through it.
+// and list rows, numbered, then any dialog), and Tap/Type/Pick/Pull/Back/Menu/Answer press it. The Device program and
+// tests drive the app through it.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -174,16 +174,24 @@ namespace Xamarin.Forms.Platform.Android
 
 		Item At(int n) => n >= 1 && n <= items.Count ? items[n - 1] : throw new ArgumentException($"No item {n} on screen");
 
-		public void Tap(int n)
+		// A dialog is modal: what is behind it takes no touch until it is answered (or cancelled with back).
+		void Modal()
 		{
+			if (Dialog != null)
+				throw new ArgumentException("A dialog is open: answer it first");
+		}
+
+		public void Tap(int n) => Run(() => {
+			Modal();
 			var item = At(n);
 			if (item.Tap == null)
 				throw new ArgumentException($"Item {n} can't be tapped");
-			Run(item.Tap);
-		}
+			item.Tap();
+		});
 
 		// Types the text into an entry, editor or search bar and presses the keyboard's action key.
 		public void Type(int n, string text) => Run(() => {
+			Modal();
 			switch (At(n).Element) {
 			case Entry e:
 				e.Text = text;
@@ -203,6 +211,7 @@ namespace Xamarin.Forms.Platform.Android
 		});
 
 		public void Pick(int n, string choice) => Run(() => {
+			Modal();
 			switch (At(n).Element) {
 			case DatePicker d:
 				d.Date = DateTime.Parse(choice);
@@ -210,6 +219,14 @@ namespace Xamarin.Forms.Platform.Android
 			default:
 				throw new ArgumentException($"Item {n} is no picker");
 			}
+		});
+
+		// Pulls down the first pull-to-refresh list on screen: as the gesture does, the layout starts refreshing, which
+		// raises its Refreshing event and command (a list already refreshing or disabled doesn't start again).
+		public void Pull() => Run(() => {
+			Modal();
+			var refresh = Pullable(Top()) ?? throw new ArgumentException("Nothing on this screen can be pulled to refresh");
+			((IElementController)refresh).SetValueFromRenderer(RefreshView.IsRefreshingProperty, true);
 		});
 
 		// An open dialog is cancelled, an open flyout closed; otherwise the activity gets the back key.
@@ -227,6 +244,7 @@ namespace Xamarin.Forms.Platform.Android
 			Run(() => new Instrumentation().CallActivityOnNewIntent(Activity, new global::Android.Content.Intent().PutExtra(key, value)));
 
 		public void Menu() => Run(() => {
+			Modal();
 			if (Flyout() is FlyoutPage f)
 				f.IsPresented = true;
 			else
@@ -247,6 +265,18 @@ namespace Xamarin.Forms.Platform.Android
 			var chain = new List<Page>();
 			FormsAppCompatActivity.OnScreen(main.Navigation.ModalStack.LastOrDefault() ?? main, chain);
 			return chain.OfType<FlyoutPage>().LastOrDefault();
+		}
+
+		static RefreshView Pullable(Element element)
+		{
+			if (element == null || element is VisualElement ve && !ve.IsVisible)
+				return null;
+			if (element is RefreshView r)
+				return r;
+			foreach (var child in ((IElementController)element).LogicalChildren)
+				if (Pullable(child) is RefreshView found)
+					return found;
+			return null;
 		}
 
 		static string TitleOf(Page page)
