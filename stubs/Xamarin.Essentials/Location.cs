@@ -46,7 +46,7 @@ namespace Xamarin.Essentials
             var parts = Environment.GetEnvironmentVariable("ALVEBEX_LOCATION")?.Split(',');
             if (parts?.Length != 2)
                 return null;
-            return new Location(double.Parse(parts[0], CultureInfo.InvariantCulture), double.Parse(parts[1], CultureInfo.InvariantCulture));
+            return Geocoding.At(parts[0], parts[1]);
         }
     }
 
@@ -73,9 +73,11 @@ namespace Xamarin.Essentials
         {
             using var reader = new StreamReader(typeof(Geocoding).Assembly.GetManifestResourceStream("places.csv"));
             return reader.ReadToEnd().Split('\n', StringSplitOptions.RemoveEmptyEntries).Skip(1).Select(line => line.Trim().Split(','))
-                .Select(f => (new Placemark { Locality = f[0], AdminArea = f[1] },
-                    new Location(double.Parse(f[2], CultureInfo.InvariantCulture), double.Parse(f[3], CultureInfo.InvariantCulture))))
-                .ToList();
+                .Select(f => (new Placemark { Locality = f[0], AdminArea = f[1] }, At(f[2], f[3]))).ToList();
         }
+
+        // A position written as text, as in places.csv and ALVEBEX_LOCATION.
+        internal static Location At(string latitude, string longitude) =>
+            new Location(double.Parse(latitude, CultureInfo.InvariantCulture), double.Parse(longitude, CultureInfo.InvariantCulture));
     }
 }

@@ -144,7 +144,7 @@ namespace Xamarin.Forms.Platform.Android
 				items = list;
 				if (global::Android.App.Dialog.Showing.OfType<ProgressDialog>().LastOrDefault() is ProgressDialog loading)
 					text.AppendLine("... " + loading.Message);
-				if (global::Android.App.Dialog.Showing.OfType<AlertDialog>().LastOrDefault(d => !(d is ProgressDialog)) is AlertDialog alert) {
+				if (Dialog is AlertDialog alert) {
 					text.AppendLine("+--- " + alert.Title);
 					if (!string.IsNullOrEmpty(alert.Message))
 						text.AppendLine("| " + alert.Message.Replace("\n", "\n| "));
