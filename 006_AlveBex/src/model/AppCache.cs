@@ -63,8 +63,8 @@ namespace AlveBex.model
 
         public async static Task<TokenResult> SetGUID()
         {
-            // The device token service may be unregistered, leaving tokenResult null, yet line 183
-            // dereferences it unconditionally.
+            // The device token service may be unregistered, leaving tokenResult null, so its token
+            // is read null-safely below.
             IDDS devInfo = DependencyService.Get<IDDS>();
             TokenResult tokenResult = null;
             if (devInfo != null)
@@ -74,7 +74,7 @@ namespace AlveBex.model
             await AppCache.Set(AppCache.Keys.TokenResult, tokenResult);
             // The token is also copied into the "FCMKey" property, which GetGUID prefers over the
             // cached TokenResult's token.
-            Application.Current.Properties["FCMKey"] = tokenResult.Token;
+            Application.Current.Properties["FCMKey"] = tokenResult?.Token;
             await Application.Current.SavePropertiesAsync();
             return tokenResult;
         }
