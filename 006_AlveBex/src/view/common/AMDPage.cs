@@ -105,8 +105,8 @@ namespace AlveBex.view.common
 
         public void Finish(object sender = null, EventArgs e = null)
         {
-            // If neither stack holds a page, the app is closed rather than popped.
-            if (Navigation.NavigationStack.Count + Navigation.ModalStack.Count > 0)
+            // With no page below this one and no modal page open, the app is closed rather than popped.
+            if (Navigation.NavigationStack.Count > 1 || Navigation.ModalStack.Count > 0)
             {
                 OnPop();
                 // The handler runs only when SetResult received a non-null bundle. It may run
