@@ -112,8 +112,8 @@ namespace AlveBex.view.common
 
         public void Finish(object sender = null, EventArgs e = null)
         {
-            // With both stacks empty there is nothing to go back to, so the app is closed instead.
-            if (Navigation.NavigationStack.Count + Navigation.ModalStack.Count > 0)
+            // With only this page left there is nothing to go back to, so the app is closed instead.
+            if (Navigation.NavigationStack.Count > 1 || Navigation.ModalStack.Count > 0)
             {
                 OnPop();
                 // The opener hears back only after a non-null SetResult. PopAsync is not awaited,
