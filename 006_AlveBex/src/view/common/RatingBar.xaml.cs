@@ -17,8 +17,8 @@ namespace AlveBex.view.common
 
         private double _iconSize = 10.0;
         private bool _readOnly;
-        private ImageSource _outlineSource = "resource://AlveBex.res.image.star_fill.svg?assembly=AlveBex";
-        private ImageSource _fillSource = "resource://AlveBex.res.image.star_outline.svg?assembly=AlveBex";
+        private ImageSource _outlineSource = "resource://AlveBex.res.image.star_outline.svg?assembly=AlveBex";
+        private ImageSource _fillSource = "resource://AlveBex.res.image.star_fill.svg?assembly=AlveBex";
         private ImageSource _halfSource = "resource://AlveBex.res.image.star_half.svg?assembly=AlveBex";
 
         /// <summary>
