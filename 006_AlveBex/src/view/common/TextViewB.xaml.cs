@@ -20,14 +20,14 @@ namespace AlveBex.view.common
         public FA FA
         {
             get => _FA;
-            set => _FA = value;
+            set { _FA = value; GFun.ResetFontFamily(this, _FA); }
         }
         
         public TextViewB()
         {
             InitializeComponent();
-            // Applies the face for the default Regular weight here; the FA setter only stores its
-            // value.
+            // Applies the face for the default Regular weight here; the FA setter applies later
+            // changes.
             GFun.ResetFontFamily(this, FA);
         }
         
