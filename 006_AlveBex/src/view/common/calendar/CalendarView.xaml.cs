@@ -52,7 +52,8 @@ namespace AlveBex.view.common.calendar
 				}
 				List<MonthViewHolder> a = cvh.Months;
 				// Months is the holder's own list, cleared and refilled on each Init, so the same
-				// list object is bound again here.
+				// list object is bound again; the source is cleared first so the list shows the new months.
+				ListViewCalendar.ItemsSource = null;
 				ListViewCalendar.ItemsSource = a;
 			}
 		}
