@@ -29,6 +29,8 @@ namespace AlveBex.Tests
                 Assert.Contains("Myvi", screen);
                 Assert.Contains("City", screen);
                 Assert.DoesNotContain("Saga", screen);
+                phone.Screen.Type(phone.Screen.Items.ToList().FindIndex(i => i.Kind == "search") + 1, "Saga");
+                phone.Wait(() => phone.Find<Label>("total_result").Text == res.localization.AppResources.TotalResult + 0);
             } finally {
                 System.Environment.SetEnvironmentVariable("ALVEBEX_LOCATION", null);
             }

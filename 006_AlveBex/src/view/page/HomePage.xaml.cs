@@ -127,6 +127,8 @@ namespace AlveBex.view.page
                 date_start = dateTime.ToString("yyyy'-'MM'-'dd"),
                 date_end = dateTime.ToString("yyyy'-'MM'-'dd"),
                 search_text = searchBar.Text,
+                base_area_id = ba?.id,
+                base_state_id = bs?.id
             };
 
             if (placemark_string != null)
