@@ -71,6 +71,10 @@ namespace AlveBex.Tests
             Assert.Equal(car.daily + car.cleaning_fee + car.delivery_fee, b.total_price);
             Assert.Equal(b.id, phone.Find<Label>("r_reference_no").Text);
             Assert.Equal(AppResources.BookingStatusPending, phone.Find<Label>("r_status").Text);
+            phone.Screen.Back();
+            Assert.Equal(AppResources.SuccessPageHomeMsg, phone.Alert());
+            phone.Screen.Answer(AppResources.Okay);
+            phone.Wait(() => phone.Page is HomePage);
         }
 
         [Fact]

@@ -67,7 +67,7 @@ namespace AlveBex.view.page
             // thread instead of being awaited here.
             Device.BeginInvokeOnMainThread(async () =>
             {
-                bool isLogout = await DisplayAlert(AppResources.Alert, AppResources.SuccessPageHomeMsg, AppResources.Cancel, AppResources.Okay);
+                bool isLogout = await DisplayAlert(AppResources.Alert, AppResources.SuccessPageHomeMsg, AppResources.Okay, AppResources.Cancel);
                 if (isLogout)
                 {
                     this.StartAffinity<MainPage>(null);
