@@ -132,9 +132,12 @@ namespace AlveBex.Droid.common
 			var bundle = new Bundle();
 			foreach (KeyValuePair<string, object> kv in parameters)
 			{
-				// Values are mapped by exact runtime type; anything other than bool, int or double
-				// is cast to string, so a long or float throws, and a null value throws on
-				// GetType.
+				// Values are mapped by exact runtime type; a long is logged as long, a float as
+				// double, anything else as its string form, and a null value is skipped.
+				if (kv.Value == null)
+				{
+					continue;
+				}
 				if (kv.Value.GetType() == typeof(bool))
 				{
 					bundle.PutBoolean(kv.Key, (bool)kv.Value);
@@ -147,9 +150,17 @@ namespace AlveBex.Droid.common
 				{
 					bundle.PutDouble(kv.Key, (double)kv.Value);
 				}
+				else if (kv.Value.GetType() == typeof(long))
+				{
+					bundle.PutLong(kv.Key, (long)kv.Value);
+				}
+				else if (kv.Value.GetType() == typeof(float))
+				{
+					bundle.PutDouble(kv.Key, (float)kv.Value);
+				}
 				else
 				{
-					bundle.PutString(kv.Key, (string)kv.Value);
+					bundle.PutString(kv.Key, kv.Value.ToString());
 				}
 			}
 			firebaseAnalytics.LogEvent(eventId, bundle);

@@ -14,6 +14,7 @@ namespace Android.OS
 		public void PutString (string key, string value) => map [key] = value;
 		public void PutBoolean (string key, bool value) => map [key] = value;
 		public void PutInt (string key, int value) => map [key] = value;
+		public void PutLong (string key, long value) => map [key] = value;
 		public void PutDouble (string key, double value) => map [key] = value;
 		public string GetString (string key) => Get (key) as string;
 
