@@ -103,6 +103,7 @@ namespace Org.Greenrobot.Greendao {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lorg/greenrobot/greendao/database/Database;I)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (db);
 			}
 		}
 
@@ -240,6 +241,7 @@ namespace Org.Greenrobot.Greendao {
 				__args [0] = new JniArgumentValue ((daoClass == null) ? IntPtr.Zero : ((global::Java.Lang.Object) daoClass).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("registerDaoClass.(Ljava/lang/Class;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (daoClass);
 			}
 		}
 
