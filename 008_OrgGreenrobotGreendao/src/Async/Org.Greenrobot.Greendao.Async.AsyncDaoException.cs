@@ -60,6 +60,8 @@ namespace Org.Greenrobot.Greendao.Async {
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lorg/greenrobot/greendao/async/AsyncOperation;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (failedOperation);
+				global::System.GC.KeepAlive (cause);
 			}
 		}
 
