@@ -131,6 +131,7 @@ namespace Org.Greenrobot.Greendao
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Throwable;)V", this, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_error);
+				global::System.GC.KeepAlive (cause);
 			}
 		}
 
@@ -148,6 +149,7 @@ namespace Org.Greenrobot.Greendao
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (th);
 			}
 		}
 
@@ -164,6 +166,7 @@ namespace Org.Greenrobot.Greendao
 				// dispatch.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("safeInitCause.(Ljava/lang/Throwable;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (cause);
 			}
 		}
 

@@ -100,6 +100,7 @@ namespace Org.Greenrobot.Greendao.Query {
 				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
+				global::System.GC.KeepAlive (parameter);
 			}
 		}
 
@@ -135,6 +136,7 @@ namespace Org.Greenrobot.Greendao.Query {
 				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
+				global::System.GC.KeepAlive (parameter);
 			}
 		}
 
@@ -170,6 +172,7 @@ namespace Org.Greenrobot.Greendao.Query {
 				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
+				global::System.GC.KeepAlive (parameter);
 			}
 		}
 
@@ -338,6 +341,7 @@ namespace Org.Greenrobot.Greendao.Query {
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
 				}
+				global::System.GC.KeepAlive (dao);
 			}
 		}
 

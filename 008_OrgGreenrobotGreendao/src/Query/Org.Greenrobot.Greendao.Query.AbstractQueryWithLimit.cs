@@ -120,6 +120,7 @@ namespace Org.Greenrobot.Greendao.Query {
 				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				return __ret;
 			} finally {
+				global::System.GC.KeepAlive (parameter);
 			}
 		}
 
@@ -195,6 +196,7 @@ namespace Org.Greenrobot.Greendao.Query {
 					JNIEnv.CopyArray (native_initialValues, initialValues);
 					JNIEnv.DeleteLocalRef (native_initialValues);
 				}
+				global::System.GC.KeepAlive (dao);
 			}
 		}
 

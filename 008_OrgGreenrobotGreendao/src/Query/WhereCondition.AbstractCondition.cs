@@ -147,6 +147,7 @@ namespace Org.Greenrobot.Greendao.Query {
 				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/Object;)V", this, __args);
 			} finally {
+				global::System.GC.KeepAlive (value);
 			}
 		}
 
