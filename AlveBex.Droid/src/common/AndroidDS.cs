@@ -73,8 +73,7 @@ namespace AlveBex.Droid.common
 		{
 			// If there is no activity instance, awaiting the null task throws instead of returning
 			// null.
-			var result = await MainActivity.Instance?.GetTokenResult();
-			return result;
+			return await MainActivity.Instance?.GetTokenResult();
 		}
 
 		public void TestCrash()

@@ -25,7 +25,6 @@ namespace AlveBex.Droid.common
         
         public static void Init()
         {
-            var cachedResourceAssembly = DateTime.Now;
         }
 
         /// <summary>

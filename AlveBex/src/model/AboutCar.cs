@@ -89,8 +89,7 @@ namespace AlveBex.model
             {
                 // No null check, so a missing first or last name is joined as an empty string,
                 // giving a trailing or doubled space.
-                var name = AppResources.By + first_name + " " + last_name;
-                return name;
+                return AppResources.By + first_name + " " + last_name;
             }
         }
 

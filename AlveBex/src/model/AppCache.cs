@@ -178,8 +178,8 @@ namespace AlveBex.model
 
         public static GetAllDataReceive.BaseTransmission GetBaseTransmission(string id)
         {
-            var models = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_transmissions;
-            foreach (var result in models)
+            var transmissions = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_transmissions;
+            foreach (var result in transmissions)
             {
                 if (result.id == id)
                 {
@@ -191,8 +191,7 @@ namespace AlveBex.model
 
         public static List<GetAllDataReceive.BaseState> GetBaseState()
         {
-            var states = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_states;
-            return states;
+            return AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_states;
         }
 
         public static List<GetAllDataReceive.BaseArea> GetBaseArea(GetAllDataReceive.BaseState state)
@@ -210,50 +209,42 @@ namespace AlveBex.model
 
         public static List<GetAllDataReceive.BaseFuel> GetFuelType()
         {
-            var fuel_types = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_fuels;
-            return fuel_types;
+            return AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_fuels;
         }
 
         public static List<GetAllDataReceive.BaseReportOption> GetBaseReportOption()
         {
-            var res = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_report_option;
-            return res;
+            return AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_report_option;
         }
 
         public static List<GetAllDataReceive.BaseModels> GetBaseModel()
         {
-            var models = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_models;
-            return models;
+            return AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_models;
         }
 
         public static List<GetAllDataReceive.BaseBrands> GetBaseBrand()
         {
-            var models = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_brands;
-            return models;
+            return AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_brands;
         }
 
         public static List<GetAllDataReceive.BaseFuel> GetBaseFuel()
         {
-            var models = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_fuels;
-            return models;
+            return AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_fuels;
         }
 
         public static List<GetAllDataReceive.BaseTransmission> GetTransmission()
         {
-            var models = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_transmissions;
-            return models;
+            return AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_transmissions;
         }
 
         public static List<BaseBookingStatus> GetStatus()
         {
-            var models = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_booking_statuses;
-            return models;
+            return AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_booking_statuses;
         }
 
         public static List<base_availability_statuses> GetBaseAvailabilityStatuses()
         {
-            var statuses = AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_availability_statuses;
-            return statuses;
+            return AppCache.Get<GetAllDataReceive>(AppCache.Keys.GetAllData).base_availability_statuses;
         }
 
         public static model.on_boarding GetOnBoarding()

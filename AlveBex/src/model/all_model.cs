@@ -156,8 +156,7 @@ namespace AlveBex.model
             {
                 // Null or empty notes show MsgNone; no separator is added after the Note label.
                 string sNote = string.IsNullOrEmpty(bookings_note) ? res.localization.AppResources.MsgNone : bookings_note;
-                string retVal = res.localization.AppResources.Note + sNote;
-                return retVal;
+                return res.localization.AppResources.Note + sNote;
             }
         }
 

@@ -77,8 +77,7 @@ namespace AlveBex.utils
                 string lang = AppCache.GetLanguage().ShortName;
                 string AppVersionName = AppInfo.VersionString;
                 string AppBuildNumber = AppInfo.BuildString;
-                DevicePlatform devicePlatform = DeviceInfo.Platform;
-                string Platform = devicePlatform.ToString();
+                string Platform = DeviceInfo.Platform.ToString();
 
                 client.DefaultRequestHeaders.Remove("locale");
                 client.DefaultRequestHeaders.Remove("versionname");

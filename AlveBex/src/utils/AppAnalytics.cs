@@ -17,8 +17,7 @@ namespace AlveBex.utils
             // Falls back to the page's type name when the page has no title, so a screen name is
             // always sent.
             var screen_title = page.Title ?? page.GetType().Name;
-            var _class_name = page.GetType().Name;
-            DependencyService.Get<IDDS>().OnTrackScreen(screen_title, _class_name);
+            DependencyService.Get<IDDS>().OnTrackScreen(screen_title, page.GetType().Name);
         }
 
         public static void TrackEvent(string name, IDictionary<string, object> properties = null)

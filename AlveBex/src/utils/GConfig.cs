@@ -75,8 +75,7 @@ namespace AlveBex.utils
         /// </summary>
         public static DateTime SetDobPicker(DatePicker DP_DOB)
         {
-            DateTime thisday = DateTime.Now;
-            var end_date = thisday.AddYears(-18);
+            var end_date = DateTime.Now.AddYears(-18);
             var start_date = end_date.AddYears(-100);
             DP_DOB.Format = "dd MMMM yyyy";
             DP_DOB.MinimumDate = start_date;

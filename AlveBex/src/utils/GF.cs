@@ -44,8 +44,7 @@ namespace AlveBex.utils
             // gives 3.
             DateTime d2 = Convert_To_Date(date2).AddDays(1);
             DateTime d1 = Convert_To_Date(date1);
-            TimeSpan x = d2 - d1;
-            return x.TotalDays.ToString();
+            return (d2 - d1).TotalDays.ToString();
         }
 
         public static DateTime Convert_To_Date(string s)
@@ -61,7 +60,7 @@ namespace AlveBex.utils
             // remove is not found.
             if (!Equals(word.IndexOf(remove), -1))
             {
-                str = word.Remove((int) word.IndexOf(remove));
+                str = word.Remove(word.IndexOf(remove));
             }
 
             return str;
@@ -74,10 +73,8 @@ namespace AlveBex.utils
             {
                 return parseFormatDate(date, pattern1, pattern2);
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                var message = e.Message;
-
                 /* Error */
                 return null;
             }

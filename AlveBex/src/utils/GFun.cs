@@ -65,10 +65,8 @@ namespace AlveBex.utils
                 await LoadPhotoAsync(photo, result);
                 Console.WriteLine($"CapturePhotoAsync COMPLETED: {result.PhotoPath}");
             }
-            catch (FeatureNotSupportedException ex)
+            catch (FeatureNotSupportedException)
             {
-                var message = $"{ex.Message}";
-
                 await ((Page) sender).DisplayAlert(AppResources.Alert, AppResources.PhotoSupportMsg1, AppResources.Okay);
             }
             catch (PermissionException)
@@ -225,21 +223,20 @@ namespace AlveBex.utils
                 // so callers only ever see null, never an exception.
                 location = await Geolocation.GetLastKnownLocationAsync();
             }
-            catch (FeatureNotSupportedException fnsEx)
+            catch (FeatureNotSupportedException)
             {
                 // Handle not supported on device exception
             }
-            catch (FeatureNotEnabledException fneEx)
+            catch (FeatureNotEnabledException)
             {
                 // Handle not enabled on device exception
             }
-            catch (PermissionException pEx)
+            catch (PermissionException)
             {
                 // Handle permission exception
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var message = ex.Message;
                 // Unable to get location
             }
 
@@ -260,21 +257,20 @@ namespace AlveBex.utils
                 var request = new GeolocationRequest(GeolocationAccuracy.Best);
                 location = await Geolocation.GetLocationAsync(request);
             }
-            catch (FeatureNotSupportedException fnsEx)
+            catch (FeatureNotSupportedException)
             {
                 // Handle not supported on device exception
             }
-            catch (FeatureNotEnabledException fneEx)
+            catch (FeatureNotEnabledException)
             {
                 // Handle not enabled on device exception
             }
-            catch (PermissionException pEx)
+            catch (PermissionException)
             {
                 // Handle permission exception
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var message = ex.Message;
                 // Unable to get location
             }
             return location ?? null;
@@ -293,9 +289,8 @@ namespace AlveBex.utils
             {
                 // Feature not supported on device
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var message = ex.Message;
                 // Handle exception that may have occurred in geocoding
             }
 
@@ -332,9 +327,8 @@ namespace AlveBex.utils
             {
                 // Feature not supported on device
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var message = ex.Message;
                 // Handle exception that may have occurred in geocoding
             }
 
@@ -396,13 +390,12 @@ namespace AlveBex.utils
                 var message = new SmsMessage(messageText, numbers);
                 await Sms.ComposeAsync(message);
             }
-            catch (FeatureNotSupportedException fbsEx)
+            catch (FeatureNotSupportedException)
             {
                 // Sms is not supported on this device.
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var message = ex.Message;
                 // Other error has occurred.
             }
         }
@@ -418,7 +411,7 @@ namespace AlveBex.utils
                 // All failures, including an empty number, are swallowed.
                 PhoneDialer.Open(number);
             }
-            catch (ArgumentNullException anEx)
+            catch (ArgumentNullException)
             {
                 // Number was null or white space
             }
@@ -426,9 +419,8 @@ namespace AlveBex.utils
             {
                 // PhoneDialer is not supported on this device.
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                var message = ex.Message;
                 // Other error has occurred.
             }
         }
@@ -454,25 +446,22 @@ namespace AlveBex.utils
                     {
                         await Map.OpenAsync(loc, options);
                     }
-                    catch (Exception e1)
+                    catch (Exception)
                     {
-                        var error = e1.Message;
                         // This alert covers a failure to launch the map app; the outer handlers
                         // cover geocoding failures.
                         await ((Page) a).DisplayAlert(AppResources.Alert, $"{AppResources.NoMaps} {AppResources.CopyPasteAddress}", AppResources.Okay);
                     }
                 }
             }
-            catch (FeatureNotSupportedException fne)
+            catch (FeatureNotSupportedException)
             {
                 /* Error */
-                var error = fne.Message;
                 await ((Page) a).DisplayAlert(AppResources.Alert, $"{AppResources.FeatureNotSupport} {AppResources.CopyPasteAddress}", AppResources.Okay);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 /* Error */
-                var error = ex.Message;
                 await ((Page) a).DisplayAlert(AppResources.Alert, $"{AppResources.OopsSomethingWrong} {AppResources.CopyPasteAddress}", AppResources.Okay);
             }
         }
@@ -483,19 +472,19 @@ namespace AlveBex.utils
         /// </summary>
         public static void CopyToClipboard(APage page, Label label)
         {
-            TapGestureRecognizer Tap11 = new TapGestureRecognizer();
-            Tap11.Tapped += async (s, e) =>
+            TapGestureRecognizer tap = new TapGestureRecognizer();
+            tap.Tapped += async (s, e) =>
             {
                 await Clipboard.SetTextAsync(label.Text);
                 if (Clipboard.HasText)
                 {
-                    var text = await Clipboard.GetTextAsync();
+                    await Clipboard.GetTextAsync();
                     // The toast shows for 1000 ms, and only when the clipboard reports text after
                     // the copy.
                     await page.DisplayToastAsync($"{AppResources.CopiedToClipboard}", 1000);
                 }
             };
-            label.GestureRecognizers.Add(Tap11);
+            label.GestureRecognizers.Add(tap);
         }
 
         public static string ConvertStringToUrl(string s)

@@ -7,7 +7,7 @@ namespace AlveBex.view.common
         /// Default false matches the outline icon set in XAML, so an unbound box starts consistent;
         /// TwoWay lets a tap write back to the bound screen property.
         /// </summary>
-        public static readonly global::Xamarin.Forms.BindableProperty IsCheckedProperty = global::Xamarin.Forms.BindableProperty.Create("IsChecked", typeof(bool), typeof(AlveBex.view.common.TCheckBox), (bool)false, global::Xamarin.Forms.BindingMode.TwoWay, propertyChanged: new global::Xamarin.Forms.BindableProperty.BindingPropertyChangedDelegate(OnIsCheckedPropertyChanged));
+        public static readonly global::Xamarin.Forms.BindableProperty IsCheckedProperty = global::Xamarin.Forms.BindableProperty.Create("IsChecked", typeof(bool), typeof(AlveBex.view.common.TCheckBox), false, global::Xamarin.Forms.BindingMode.TwoWay, propertyChanged: new global::Xamarin.Forms.BindableProperty.BindingPropertyChangedDelegate(OnIsCheckedPropertyChanged));
 
         /// <summary>
         /// Runs only when the value actually changes, so setting the same value never swaps the

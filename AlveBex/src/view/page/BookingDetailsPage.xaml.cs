@@ -51,7 +51,7 @@ namespace AlveBex.view.page
             {
                 // The cancel request replies with this type; the page closes only after the user
                 // dismisses the alert.
-                case BookingUpdateReceive receive:
+                case BookingUpdateReceive _:
                     await DisplayAlert(AppResources.Alert, AppResources.BookingDetailsMsgCancel, AppResources.Okay);
                     Finish(null, null);
                     break;
@@ -59,7 +59,7 @@ namespace AlveBex.view.page
                 // with the owner details.
                 case OwnerDetailsReceive receive:
                     Bundle b = new Bundle();
-                    b.Add(Bundle.Key.OwnerDetails, recv as OwnerDetailsReceive);
+                    b.Add(Bundle.Key.OwnerDetails, receive);
                     Start<MyRateReviewPage>(b);
                     break;
                 
@@ -67,7 +67,7 @@ namespace AlveBex.view.page
                 // receive object alone is passed on.
                 case AboutCarReceive receive:
                     Bundle c = new Bundle();
-                    c.Add(Bundle.Key.AboutCar, recv as AboutCarReceive);
+                    c.Add(Bundle.Key.AboutCar, receive);
                     c.Add(Bundle.Key.Car_id, cars_id);
                     Start<OwnerRateReviewPage>(c);
                     break;

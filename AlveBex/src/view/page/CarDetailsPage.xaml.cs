@@ -41,8 +41,6 @@ namespace AlveBex.view.page
 
             refresh_date();
 
-            LoginReceive login = AppCache.Get<LoginReceive>(AppCache.Keys.LoginRecv);
-
             CarDetailsRequest request = new CarDetailsRequest()
             {
                 cars_id = order?.details.id,
@@ -296,7 +294,6 @@ namespace AlveBex.view.page
             }
         }
         async void OnClickReport(object sender, EventArgs e) {
-                LoginReceive login = AppCache.Get<LoginReceive>(AppCache.Keys.LoginRecv);
                 var bundle = new Bundle();
                 bundle.Add(Bundle.Key.Car_id, order?.details.id);
                 this.Start<CarReportPage>(bundle, null);

@@ -173,7 +173,6 @@ namespace AlveBex.view.page
                 // does nothing.
                 if (bl_recv.Pending.Count > 0 || bl_recv.Approved.Count > 0)
                 {
-                    string date = GF.formatDate(DateTime.Today, "yyyy-MM-dd");
                     await DisplayUpdate(AppResources.PendingNApprovedNote, () => {
                         Bundle bundle = new Bundle();
                         bundle.Add("CurrentPageKey", "Pending & Approved");

@@ -101,11 +101,11 @@ namespace AlveBex.view.page
 
         public override async void OnReceive(BaseRecv recv)
         {
-            if (recv is AboutCarReceive regRecv)
+            if (recv is AboutCarReceive aboutCarRecv)
             {
                 // Replacing ItemsSource redraws every row, so the flag text and image show the new
                 // state.
-                review_list_owner.ItemsSource = (recv as AboutCarReceive).customer_feedbacks;
+                review_list_owner.ItemsSource = aboutCarRecv.customer_feedbacks;
 
                 await DisplayAlert(res.localization.AppResources.Alert, res.localization.AppResources.ReportSuccessMsg, res.localization.AppResources.Okay);
             }

@@ -36,7 +36,7 @@ namespace AlveBex.view.page
         public override async void OnReceive(BaseRecv recv)
         {
             // Only a report reply is handled; other replies are ignored.
-            if (recv is ReportReceive r)
+            if (recv is ReportReceive)
             {
                 await DisplayAlert(AppResources.Info,AppResources.ReportSuccess, AppResources.Okay);
                 review_text.IsEnabled = false;

@@ -39,7 +39,7 @@ namespace AlveBex.view.page
             switch (recv)
             {
                 // Any other reply type is ignored here.
-                case PasswordResetReceive passwordResetReceive:
+                case PasswordResetReceive _:
                     StartAffinity<MainPage>(null);
                     break;
             }

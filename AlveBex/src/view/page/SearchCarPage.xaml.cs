@@ -257,8 +257,7 @@ namespace AlveBex.view.page {
             DateTime max = now.AddMonths(6);
 
             CalendarPickerPage.Show(cb => {
-                var results = cb.results;
-                SetDate(results);
+                SetDate(cb.results);
             }, "", now, max, CalendarView.Mode.Double, null);
         }
     }

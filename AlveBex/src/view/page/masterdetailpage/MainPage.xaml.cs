@@ -145,7 +145,6 @@ namespace AlveBex.view.page.masterdetailpage
             LoginReceive lr = AppCache.Get<LoginReceive>(AppCache.Keys.LoginRecv);
             if (lr != null)
             {
-                string curDate = GF.formatDate(DateTime.Today, "yyyy-MM-dd");
                 string showPending = AppCache.Get<string>(AppCache.Keys.ShowPendingApproved);
                 // Any value other than the literal "false", including a missing one, counts as not
                 // yet shown. The flag is written before the request is built, so this block runs
@@ -212,11 +211,10 @@ namespace AlveBex.view.page.masterdetailpage
             MainPageAPage page = Activator.CreateInstance(type) as MainPageAPage;            
             page?.Open(bundle, null, false);
             
-            Page targetPage = page;
-            _instance.Detail = new NavigationPage(targetPage);
+            _instance.Detail = new NavigationPage(page);
 
             // update detail
-            return targetPage;
+            return page;
         }
 
         static public Page SwitchTo<T>(Bundle bundle = null) where T : MainPageAPage
