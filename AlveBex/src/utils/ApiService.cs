@@ -39,18 +39,18 @@ namespace AlveBex.utils
             IPage page = sender.GetAPage();
             switch (recv.code)
             {
-                case "4001": // Logged out
+                case CTACode.TokenExpired: // Logged out
                     AppCache.ClearUserDetails();
                     await page.DisplayAlert(res.localization.AppResources.Info, recv.message ?? ("CTA Code "+recv.code), res.localization.AppResources.Okay);
                     if (AppCache.GetAllDataReceive == null) page.StartAffinity<view.page.SplashScreen>(); // reference data not cached yet (4001 at the splash): fetch it again, now logged out
                     else page.StartAffinity<view.page.masterdetailpage.MainPage>(); // navigate to main page
                     break;
-                case "4002": // Force update
+                case CTACode.ForceUpdate: // Force update
                     await page.DisplayAlert(res.localization.AppResources.Info, recv.message ?? ("CTA Code "+recv.code), res.localization.AppResources.Okay);
                     await GFun.OpenStoreAlriZo();
                     page.FinishAffinity();
                     break;
-                case "4003":
+                case CTACode.MaintenanceMode:
                 default:
                     await page.DisplayAlert(res.localization.AppResources.Info, recv.message ?? ("CTA Code "+recv.code), res.localization.AppResources.Okay);
                     page.FinishAffinity();

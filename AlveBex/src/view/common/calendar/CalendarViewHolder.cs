@@ -200,7 +200,7 @@ namespace AlveBex.view.common.calendar
 				}
 				mvh[row, col] = vh;
 				col++;
-				if (col >= 7)
+				if (col >= maxDayPerWeek)
 				{
 					col = 0;
 					row++;
@@ -210,7 +210,7 @@ namespace AlveBex.view.common.calendar
 			}
 
 			// Render to the rest cells (maximum 42)
-			Int32 nextIndexCell = ((index_cell - 1) / 7 + 1) * 7;
+			Int32 nextIndexCell = ((index_cell - 1) / maxDayPerWeek + 1) * maxDayPerWeek;
 			var avh = new DayViewHolder(cvh.CalendarColor, DateTime.Now, value, false, false);
 			// Every month fills all 42 cells, so a grid always has six rows.
 			for (; index_cell < maxCell; index_cell++)
@@ -228,7 +228,7 @@ namespace AlveBex.view.common.calendar
 				}
 				mvh[row, col] = bvh;
 				col++;
-				if (col >= 7)
+				if (col >= maxDayPerWeek)
 				{
 					col = 0;
 					row++;
