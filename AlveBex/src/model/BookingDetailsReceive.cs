@@ -130,17 +130,17 @@ namespace AlveBex.model
         {
             get
             {
-                string email = "";
+                string areas = "";
 
                 if (delivery_coverages != null && delivery_coverages.Count >= 0)
                 {
                     foreach (DeliveryCoverage d in delivery_coverages)
                     {
-                        email = email + d.state_name + " : " + d.area_name + "\n\n";
+                        areas = areas + d.state_name + " : " + d.area_name + "\n\n";
                     }
                 }
 
-                return email;
+                return areas;
             }
         }
 
@@ -191,14 +191,14 @@ namespace AlveBex.model
         {
             get
             {
-                string email = "";
+                string cancelledBy = "";
 
                 if (cancelled_by_owner != null)
                 {
-                    email = cancelled_by_owner.Equals("true") ? res.localization.AppResources.CancelByOwner : res.localization.AppResources.CancelByCustomer;
+                    cancelledBy = cancelled_by_owner.Equals("true") ? res.localization.AppResources.CancelByOwner : res.localization.AppResources.CancelByCustomer;
                 }
 
-                return email;
+                return cancelledBy;
             }
         }
     }

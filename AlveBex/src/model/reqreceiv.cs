@@ -438,7 +438,7 @@ namespace AlveBex.model
             {
                 get
                 {
-                    return GetBrands(brand_id);
+                    return GetBrandName(brand_id);
                 }
             }
 
@@ -461,7 +461,7 @@ namespace AlveBex.model
             /// Linear scan of the cached brands on every read; the last match wins, and no match
             /// gives "". The cache must not be null, because foreach would throw.
             /// </summary>
-            string GetBrands(string brand_id)
+            string GetBrandName(string brand_id)
             {
                 var _to_return = "";
                 var _brands = AppCache.GetBaseBrand();

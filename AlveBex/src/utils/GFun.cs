@@ -67,7 +67,7 @@ namespace AlveBex.utils
             }
             catch (FeatureNotSupportedException)
             {
-                await ((Page) sender).DisplayAlert(AppResources.Alert, AppResources.PhotoSupportMsg1, AppResources.Okay);
+                await sender.DisplayAlert(AppResources.Alert, AppResources.PhotoSupportMsg1, AppResources.Okay);
             }
             catch (PermissionException)
             {
@@ -429,7 +429,7 @@ namespace AlveBex.utils
         /// Open maps and show location.
         /// </summary>
         /// <param name="address"></param>
-        public static async void OpenMaps(string address, APage a)
+        public static async void OpenMaps(string address, APage apage)
         {
             // Geocodes the address and opens the map app at the first match. Nothing happens when
             // there is no match. Every failure tells the user to copy the address instead. Being
@@ -450,19 +450,19 @@ namespace AlveBex.utils
                     {
                         // This alert covers a failure to launch the map app; the outer handlers
                         // cover geocoding failures.
-                        await ((Page) a).DisplayAlert(AppResources.Alert, $"{AppResources.NoMaps} {AppResources.CopyPasteAddress}", AppResources.Okay);
+                        await apage.DisplayAlert(AppResources.Alert, $"{AppResources.NoMaps} {AppResources.CopyPasteAddress}", AppResources.Okay);
                     }
                 }
             }
             catch (FeatureNotSupportedException)
             {
                 /* Error */
-                await ((Page) a).DisplayAlert(AppResources.Alert, $"{AppResources.FeatureNotSupport} {AppResources.CopyPasteAddress}", AppResources.Okay);
+                await apage.DisplayAlert(AppResources.Alert, $"{AppResources.FeatureNotSupport} {AppResources.CopyPasteAddress}", AppResources.Okay);
             }
             catch (Exception)
             {
                 /* Error */
-                await ((Page) a).DisplayAlert(AppResources.Alert, $"{AppResources.OopsSomethingWrong} {AppResources.CopyPasteAddress}", AppResources.Okay);
+                await apage.DisplayAlert(AppResources.Alert, $"{AppResources.OopsSomethingWrong} {AppResources.CopyPasteAddress}", AppResources.Okay);
             }
         }
 

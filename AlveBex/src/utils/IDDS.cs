@@ -42,5 +42,5 @@ public interface IDDS
     /// Turns analytics collection on or off as a whole.
     /// </summary>
     void SetAnalyticCollection( bool status );
-    void LogCrash( string status );
+    void LogCrash( string name );
 }

@@ -175,9 +175,9 @@ namespace AlveBex.utils
             // Func checks run only once every item is filled.
             foreach (var item in funcs)
             {
-                bool isValid = item.func();
+                bool isInvalid = item.func();
                 // A true result here means the input is invalid.
-                if (isValid)
+                if (isInvalid)
                 {
                     if (OnFailed == null)
                     {

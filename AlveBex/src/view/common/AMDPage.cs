@@ -188,8 +188,8 @@ namespace AlveBex.view.common
         {
             // Null messages use the default text. Either action may be null.
             message = message == null ? AppResources.MsgUpdate : message;
-            var task = await DisplayAlert(AppResources.Info, message, AppResources.Okay, AppResources.Cancel) ? OnOkay : OnCancel;
-            task?.Invoke();
+            var alert = await DisplayAlert(AppResources.Info, message, AppResources.Okay, AppResources.Cancel) ? OnOkay : OnCancel;
+            alert?.Invoke();
         }
 
         public Task DisplaySuccess(string message = null)

@@ -30,10 +30,10 @@ namespace AlveBex.view.common
         public override void OnSetup(Bundle bundle)
         {
             this.Title = AppResources.Date;
-            // Requires a CBundle; any other Bundle type makes Bundle null and the next line
+            // Requires a CBundle; any other Bundle type makes cb null and the next line
             // throws.
-            var Bundle = bundle as CBundle;
-            Calendar.Init(Bundle.from, Bundle.to, Bundle.Mode, Bundle.CalendarColor);
+            var cb = bundle as CBundle;
+            Calendar.Init(cb.from, cb.to, cb.Mode, cb.CalendarColor);
         }
 
         void Button_Clicked(object sender, EventArgs e)

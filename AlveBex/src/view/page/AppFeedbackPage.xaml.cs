@@ -90,8 +90,8 @@ namespace AlveBex.view.page
             {
                 // The request is sent only when the user confirms this alert. Cancelling keeps the
                 // edits and the Submit state.
-                Boolean check_email = await DisplayAlert(AppResources.Alert, AppResources.AppFeedbackUpdateMsg, AppResources.Okay, AppResources.Cancel);
-                if (check_email)
+                Boolean confirmSend = await DisplayAlert(AppResources.Alert, AppResources.AppFeedbackUpdateMsg, AppResources.Okay, AppResources.Cancel);
+                if (confirmSend)
                 {                 
                     await new FeedbackRequest()
                     {

@@ -326,11 +326,11 @@ namespace AlveBex.view.page
 
         async void See_Profile_Clicked(object sender, EventArgs e)
         {
-            var bundle = new OwnerDetailsRequest();
+            var request = new OwnerDetailsRequest();
 
-            bundle.owners_id = owner_id;
+            request.owners_id = owner_id;
 
-           await bundle.StartRequest(this);
+           await request.StartRequest(this);
         }
 
         void Close_Button(object sender, System.EventArgs e)

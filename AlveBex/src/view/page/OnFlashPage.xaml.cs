@@ -48,10 +48,10 @@ namespace AlveBex.view.page
                 await AppCache.Set(AppCache.Keys.OpenOnFlashPage, "false", false);
             }
 
-            var load = AppCache.Get<string>(AppCache.Keys.OpenOnboardingPage);
+            var openOnboardingPage = AppCache.Get<string>(AppCache.Keys.OpenOnboardingPage);
             // Any stored value other than "false", including none, counts as onboarding not yet
             // shown, so it opens once and the flag is then stored.
-            if (!"false".Equals(load))
+            if (!"false".Equals(openOnboardingPage))
             {
                 Finish();
                 Start<OnBoardingPage>();

@@ -58,11 +58,11 @@ namespace AlveBex.view.page
             // sender is the tapped StackLayout inside a row, so its BindingContext is that row's
             // customer_feedbacks item.
             var view = sender as View;
-            var recv = view.BindingContext as customer_feedbacks;
+            var feedback = view.BindingContext as customer_feedbacks;
 
             // A review already flagged inappropriate only shows the failure message and is never
             // reported again.
-            if (recv.inappropriate == true)
+            if (feedback.inappropriate == true)
             {
                  await DisplayAlert(res.localization.AppResources.Alert, res.localization.AppResources.ReportFailedMsg, res.localization.AppResources.Okay);
             }
@@ -87,7 +87,7 @@ namespace AlveBex.view.page
                     AboutCarRequest reqdetail = new AboutCarRequest();
                     req.customers_id = cust_id;
                     req.inappropriate = true;
-                    req.customer_feedback_id = recv.customer_feedback_id;
+                    req.customer_feedback_id = feedback.customer_feedback_id;
 
                     // Car and customer ids for the details request that goes with the flag.
                     reqdetail.cars_id = car_id;

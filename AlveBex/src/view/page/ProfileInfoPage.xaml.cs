@@ -172,14 +172,14 @@ namespace AlveBex.view.page
         {
             if (recv is ProfileUpdateReceive)
             {
-                ProfileUpdateReceive request = recv as ProfileUpdateReceive;
+                ProfileUpdateReceive update = recv as ProfileUpdateReceive;
 
                 var login = AppCache.GetLoginReceive();
                 if (login != null)
                 {
                     // Merge into the cached login and persist it before refreshing, so SetPage
                     // shows the saved values and clears pending uploads.
-                    login.merge(request);
+                    login.merge(update);
                     await AppCache.Set(AppCache.Keys.LoginRecv, login, true);
                 }
                 
@@ -204,7 +204,7 @@ namespace AlveBex.view.page
             }
         }
 
-        void S_Promotion_OnClick(object sendert, EventArgs e)
+        void S_Promotion_OnClick(object sender, EventArgs e)
         {
             // Lets a tap anywhere on the promotion row toggle the checkbox.
             checkboxPromotion.IsChecked = !checkboxPromotion.IsChecked;

@@ -67,8 +67,8 @@ namespace AlveBex.view.page
             // thread instead of being awaited here.
             Device.BeginInvokeOnMainThread(async () =>
             {
-                bool isLogout = await DisplayAlert(AppResources.Alert, AppResources.SuccessPageHomeMsg, AppResources.Okay, AppResources.Cancel);
-                if (isLogout)
+                bool goHome = await DisplayAlert(AppResources.Alert, AppResources.SuccessPageHomeMsg, AppResources.Okay, AppResources.Cancel);
+                if (goHome)
                 {
                     this.StartAffinity<MainPage>(null);
                 }

@@ -160,13 +160,13 @@ namespace AlveBex.view.page.masterdetailpage
             // A missing bundle or key means the detail starts on HomePage.
             Type type = bundle?.Get<Type>(CurrentPage, null);
             SwitchTo(type == null ? typeof(HomePage) : type);
-            on_boarding cb = AppCache.GetOnBoarding();
+            on_boarding onBoarding = AppCache.GetOnBoarding();
             string onFlashPage = AppCache.Get<string>(AppCache.Keys.OpenOnFlashPage);
 
             // The flash page takes precedence. When it is shown, the onboarding check is skipped
             // for this launch, and its flag stays unset until a later setup reaches the else
             // branch.
-            if (cb.enable && !"false".Equals(onFlashPage))
+            if (onBoarding.enable && !"false".Equals(onFlashPage))
             {
                 Start<OnFlashPage>(null, null);
 
@@ -308,11 +308,11 @@ namespace AlveBex.view.page.masterdetailpage
                             if (task.Result)
                             {
                                 LoginReceive lr = AppCache.Get<LoginReceive>(AppCache.Keys.LoginRecv);
-                                LogoutRequest lr1 = new LogoutRequest()
+                                LogoutRequest logoutRequest = new LogoutRequest()
                                 {
                                     access_token = lr != null ? lr.details?.access_token : null,
                                 };
-                                await lr1.StartRequest(this);
+                                await logoutRequest.StartRequest(this);
                             }
                         }
                     );
