@@ -85,7 +85,7 @@ namespace AlveBex.Tests
             TapWhere(phone, flag);
             Confirm(phone, AppResources.ReportMsg, AppResources.ReportSuccessMsg);
             Assert.True(flagged());
-            phone.Wait(() => phone.Screen.Items.Any(i => flag(i) && i.Text == AppResources.ReportFailedMsg));
+            phone.Wait(() => { phone.Screen.Render(); return phone.Screen.Items.Any(i => flag(i) && i.Text == AppResources.ReportFailedMsg); });
             TapWhere(phone, flag);
             Assert.Equal(AppResources.ReportFailedMsg, phone.Alert());
         }
