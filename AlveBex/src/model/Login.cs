@@ -67,6 +67,7 @@ namespace AlveBex.model
             public string support_document_0;
             public string support_document_1;
             public string register_date_time;
+            public double rate_sum;
             public int rate_count;
             /// <summary>
             /// Photo path; "" means no photo.

@@ -133,7 +133,7 @@ namespace AlveBex.view.page
         /// </summary>
         void set_rating(LoginReceive LoginRecv) {
             double rating = 0;
-            if (LoginRecv.details.rate_count > 0) { rating = (double)LoginRecv.details.rate_count / 
+            if (LoginRecv.details.rate_count > 0) { rating = LoginRecv.details.rate_sum / 
                     (double)LoginRecv.details.rate_count; }
             ic_like_5.Source = (rating > 4 ? "resource://AlveBex.res.image.like_fill.svg?assembly=AlveBex"
                 : "resource://AlveBex.res.image.like_outline.svg?assembly=AlveBex");
